@@ -1,0 +1,12 @@
+using System.Collections;
+
+namespace AcordXMLWriter
+{
+    public class AcordXMLWriter_Helper
+    {
+        /// <summary>
+        /// Non-generic Hashtable: keys and values are object; one writer at a time.
+        /// </summary>
+        private Hashtable htELISt = new Hashtable();
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace AcordXMLWriter
+{
+	[GeneratedCode("xsd", "4.0.30319.1"), XmlType(Namespace = "http://ACORD.org/Standards/Life/2"), DebuggerStepThrough, Serializable, DesignerCategory("code")]
+	public class OLI_LU_LIQUIDITYFEATURE
+	{
+		private string tcField;
+
+		private string valueField;
+
+		[XmlAttribute(DataType = "nonNegativeInteger")]
+		public string tc
+		{
+			get
+			{
+				return this.tcField;
+			}
+			set
+			{
+				this.tcField = value;
+			}
+		}
+
+		[XmlText]
+		public string Value
+		{
+			get
+			{
+				return this.valueField;
+			}
+			set
+			{
+				this.valueField = value;
+			}
+		}
+
+		public OLI_LU_LIQUIDITYFEATURE()
+		{
+		}
+	}
+}

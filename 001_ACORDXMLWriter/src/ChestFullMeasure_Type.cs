@@ -1,0 +1,72 @@
+using System.Xml.Serialization;
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://ACORD.org/Standards/Life/2")]
+public partial class ChestFullMeasure_Type {
+    private OLI_LU_MEASUREUNITS measureUnitsField;
+
+    private double measureValueField;
+
+    private bool measureValueFieldSpecified;
+
+    private string idField;
+
+    private string dataRepField;
+
+    /// <remarks/>
+    public OLI_LU_MEASUREUNITS MeasureUnits {
+        get {
+            return this.measureUnitsField;
+        }
+        set {
+            this.measureUnitsField = value;
+        }
+    }
+
+    /// <remarks/>
+    public double MeasureValue {
+        get {
+            return this.measureValueField;
+        }
+        set {
+            this.measureValueField = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool MeasureValueSpecified {
+        get {
+            return this.measureValueFieldSpecified;
+        }
+        set {
+            this.measureValueFieldSpecified = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlAttributeAttribute(DataType = "ID")]
+    public string id {
+        get {
+            return this.idField;
+        }
+        set {
+            this.idField = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlAttributeAttribute(DataType = "NMTOKEN")]
+    public string DataRep {
+        get {
+            return this.dataRepField;
+        }
+        set {
+            this.dataRepField = value;
+        }
+    }
+}

@@ -11,7 +11,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
     {
         private AcordXmlWriter m_acordXmlWriter;
 
-        public AcordXmlBuilder( Stream xmlStream, Quote quote, string reportFilePath, string supplementFilePath, string guid, System.Collections.ArrayList clientsArrayList, zaltara.Illustrations.DICTIONARYLib.ISymbolDictionary symbolDictionary, string advisorCode, string language)
+        public AcordXmlBuilder( Stream xmlStream, Quote quote, string reportFilePath, string supplementFilePath, string guid, System.Collections.ArrayList clientsArrayList, DICTIONARYLib.ISymbolDictionary symbolDictionary, string advisorCode, string language)
         {
             m_acordXmlWriter = new AcordXmlWriter();
             m_acordXmlWriter.InitializeQuoteDataHandler( quote, guid, reportFilePath, supplementFilePath, clientsArrayList, symbolDictionary, advisorCode, language);

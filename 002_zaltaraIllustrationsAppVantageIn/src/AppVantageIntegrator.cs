@@ -3,12 +3,12 @@ using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using System.Xml;
-using zaltara.Illustrations.DICTIONARYLib;
+using DICTIONARYLib;
 using System.Runtime.InteropServices;
-using zaltara.Illustrations.DATABASELib;
+using DATABASELib;
 using zaltara.Illustrations.AcordXml;
 using System.Collections;
-using zaltara.Illustrations.UNIVERSALLIFEQUOTELib;
+using UNIVERSALLIFEQUOTELib;
 using TERMQUOTELib;
 using CRITICALILLNESSQUOTELib;
 

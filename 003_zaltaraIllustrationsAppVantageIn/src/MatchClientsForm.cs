@@ -1922,7 +1922,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             try
             {
                 bool bClientsExist = false;
-                const string strSQLstatement = "SELECT ID, Unique_ID, Full_Name, Group, Party_Id, SysKey, CovSysKey FROM EAPPSubmission WHERE Unique_id = '{0}'";
+                const string strSQLstatement = "SELECT ID, Unique_ID, Full_Name, [Group], Party_Id, SysKey, CovSysKey FROM EAPPSubmission WHERE Unique_id = '{0}'";
                 string strSQL = String.Format(strSQLstatement, EscapeSqlValue(m_guid));
                 object objQueryResults = new object();
                 object numRecords = 0;
@@ -2009,7 +2009,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     // The SELECT keeps identical rows from being inserted twice within one run,
                     // such as one person listed on two coverages with the same keys.
                     const string strSQLstatement = "SELECT * FROM EAPPSubmission WHERE (Unique_id = '{0}') AND (Full_Name = '{1}') " +
-                    "AND (Group = '{2}') AND (Party_Id = '{3}') AND (SysKey = '{4}') AND (CovSysKey = '{5}')";
+                    "AND ([Group] = '{2}') AND (Party_Id = '{3}') AND (SysKey = '{4}') AND (CovSysKey = '{5}')";
                     string strSQL = String.Format(strSQLstatement,
                         EscapeSqlValue(m_guid), EscapeSqlValue(strFullName), EscapeSqlValue(strGroup), EscapeSqlValue(strParty_id), EscapeSqlValue(strSysKey), EscapeSqlValue(strCovSysKey));
                     object objQueryResults = new object();

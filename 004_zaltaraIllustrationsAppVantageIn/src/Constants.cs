@@ -276,9 +276,41 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 			JointInsured = 6,
 			Payor = 12,
 			Owner = 18,
-			MultipleOwners = 50
+			MultipleOwners = 50,
+			// The single owner who applies (ULQuote); the files give no other code for it.
+			Applicant = Owner
 		}
 	
+		/// <summary>
+		/// Payment method codes as the UL and CI wrappers write them: 2 direct billing, 26 PAD.
+		/// </summary>
+		public enum AcordCashFlowPaymentMethod
+		{
+			DIRECT_BILLING = 2,
+			PAC = 26
+		}
+
+		/// <summary>
+		/// Lives type codes: 2 and 3 for two lives, 4 and 5 for more, as in AcordCoverageType.
+		/// </summary>
+		public enum AcordLives
+		{
+			Single = 1,
+			Joint = 2,
+			LastToDieOnSurvivorship = 3,
+			FirstToDieOnSurvivorship = 4,
+			LastToDie = 5
+		}
+
+		/// <summary>
+		/// Calculation type handed to the term quote's CalculateQuote.
+		/// </summary>
+		public enum CalculateMethod
+		{
+			ALL = 0,
+			FIRST_YEAR_ONLY = 1
+		}
+
 		public enum AcordPartyTypeCode
 		{
 			Person = 1,
@@ -382,5 +414,19 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 		/// </summary>
 		public const int MAX_UL_BASE_COVERAGE_NUMBER = 15;
 		public const int MIN_ADULT_AGE = 16;
+	}
+}
+
+namespace zaltara.Illustrations.Utilities
+{
+	public class Constants
+	{
+		/// <summary>
+		/// Commands of the host's GetGrid; GET_NUM_ITEMS (-1) streams the item count first.
+		/// </summary>
+		public enum GridCommand
+		{
+			GET_NUM_ITEMS = -1
+		}
 	}
 }

@@ -4,7 +4,7 @@ using CRITICALILLNESSQUOTELib;
 using COMMONOBJECTSLib;
 using DICTIONARYLib;
 using DATAIDHELPERLib;
-using Constants;
+using static zaltara.Illustrations.AppVantageIntegratorNS.Constants;
 
 namespace zaltara.Illustrations.AppVantageIntegratorNS
 {
@@ -1062,11 +1062,11 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             short gender = -1;
             if (itermClientGenderMale == Convert.ToInt32(genderValue))
             {
-                gender = Convert.ToInt16(AcordGender.MALE);
+                gender = Convert.ToInt16(AcordGender.Male);
             }
             else if (itermClientGenderFema == Convert.ToInt32(genderValue))
             {
-                gender = Convert.ToInt16(AcordGender.FEMALE);
+                gender = Convert.ToInt16(AcordGender.Female);
             }
 
             object dobValue;
@@ -1086,31 +1086,31 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             // at -1.
             if (itermClientTobaccoEliteNonSmoker == Convert.ToInt32(tobaccoValue))
             {
-                unitedTobacco = Convert.ToInt16(AcordTobaccoPremium.NoTobacco);
+                unitedTobacco = Convert.ToInt16(AcordTobaccoPremium.NonSmoker);
                 uwclass = Convert.ToInt16(AcordUWClass.Elite);
-                smokerStat = Convert.ToInt16(SmokerStat.Nonsmoker);
+                smokerStat = Convert.ToInt16(SmokerStat.NonSmoker);
             }
             else if (itermClientTobaccoPrefNonSmoker == Convert.ToInt32(tobaccoValue))
             {
-                unitedTobacco = Convert.ToInt16(AcordTobaccoPremium.NoTobacco);
+                unitedTobacco = Convert.ToInt16(AcordTobaccoPremium.NonSmoker);
                 uwclass = Convert.ToInt16(AcordUWClass.Standard);
-                smokerStat = Convert.ToInt16(SmokerStat.Nonsmoker);
+                smokerStat = Convert.ToInt16(SmokerStat.NonSmoker);
             }
             else if (itermClientTobaccoStdNonSmoker == Convert.ToInt32(tobaccoValue))
             {
-                unitedTobacco = Convert.ToInt16(AcordTobaccoPremium.NoTobacco);
+                unitedTobacco = Convert.ToInt16(AcordTobaccoPremium.NonSmoker);
                 uwclass = Convert.ToInt16(AcordUWClass.Smoker);
-                smokerStat = Convert.ToInt16(SmokerStat.Nonsmoker);
+                smokerStat = Convert.ToInt16(SmokerStat.NonSmoker);
             }
             else if (itermClientTobaccoPrefSmoker == Convert.ToInt32(tobaccoValue))
             {
-                unitedTobacco = Convert.ToInt16(AcordTobaccoPremium.Tobacco);
+                unitedTobacco = Convert.ToInt16(AcordTobaccoPremium.Smoker);
                 uwclass = Convert.ToInt16(AcordUWClass.Standard);
                 smokerStat = Convert.ToInt16(SmokerStat.Smoker);
             }
             else if (itermClientTobaccoStdSmoker == Convert.ToInt32(tobaccoValue))
             {
-                unitedTobacco = Convert.ToInt16(AcordTobaccoPremium.Tobacco);
+                unitedTobacco = Convert.ToInt16(AcordTobaccoPremium.Smoker);
                 uwclass = Convert.ToInt16(AcordUWClass.Smoker);
                 smokerStat = Convert.ToInt16(SmokerStat.Smoker);
             }
@@ -1188,11 +1188,11 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             // insureds here sit on base coverages.
             if (covIndex == 0)
             {
-                insured.roleCode = Convert.ToInt16(AcordLifeParticipantRoleCode.PRIMARY_INSURED);
+                insured.roleCode = Convert.ToInt16(AcordLifeParticipantRoleCode.PrimaryInsured);
             }
             else
             {
-                insured.roleCode = Convert.ToInt16(AcordLifeParticipantRoleCode.RIDER_INSURED);
+                insured.roleCode = Convert.ToInt16(AcordLifeParticipantRoleCode.OtherInsured);
             }
 
             this._insuredCol.Add(insured);
@@ -1222,12 +1222,12 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     owner.middleInitial = GetOwnerMiddleInitial(ownerIndex);
                     owner.lastName = GetOwnerLastName(ownerIndex);
                 }
-                short role = Convert.ToInt16(AcordLifeParticipantRoleCode.PrimaryOwner);
+                short role = Convert.ToInt16(AcordLifeParticipantRoleCode.Owner);
                 // When there are two or more owners, all of them, including the first, are given
                 // CoOwner. PrimaryOwner is used only when there is a single owner.
                 if (1 < count)
                 {
-                    role = Convert.ToInt16(AcordLifeParticipantRoleCode.CoOwner);
+                    role = Convert.ToInt16(AcordLifeParticipantRoleCode.MultipleOwners);
                 }
                 owner.roleCode = role;
                 owner.isCorporation = IsCorporate();
@@ -1279,11 +1279,11 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 short payorWaiverGender = -1;
                 if (itermPWGenderMale == Convert.ToInt32(genderValue))
                 {
-                    payorWaiverGender = Convert.ToInt16(AcordGender.MALE);
+                    payorWaiverGender = Convert.ToInt16(AcordGender.Male);
                 }
                 else if (itermPWGenderFema == Convert.ToInt32(genderValue))
                 {
-                    payorWaiverGender = Convert.ToInt16(AcordGender.FEMALE);
+                    payorWaiverGender = Convert.ToInt16(AcordGender.Female);
                 }
                 // Payor date of birth is not read. -1 is passed in its place.
                 double payorWaiverGenderDOB = -1;
@@ -1336,11 +1336,11 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     // keeps payor 1's value instead of resetting to -1.
                     if (itermPWGenderMale2 == Convert.ToInt32(genderValue))
                     {
-                        payorWaiverGender = Convert.ToInt16(AcordGender.MALE);
+                        payorWaiverGender = Convert.ToInt16(AcordGender.Male);
                     }
                     else if (itermPWGenderFema2 == Convert.ToInt32(genderValue))
                     {
-                        payorWaiverGender = Convert.ToInt16(AcordGender.FEMALE);
+                        payorWaiverGender = Convert.ToInt16(AcordGender.Female);
                     }
 
                     int payorKeyCtrl2;

@@ -99,6 +99,12 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             public bool shouldBeRevereseMatched;
         }
 
+        public enum CalculateQuoteType
+        {
+            Premium = 0,
+            LifeCommission = 1
+        }
+
         public struct Province
         {
             public int id;
@@ -108,7 +114,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         protected DATAIDHELPERLib.DataIDClass dataIDHelper;
         protected LifeObjectsClass lifeObjects;
         protected DICTIONARYLib.ISymbolDictionary _dictionary;
-        protected bool _isZALTANEXType;
+        protected bool _isWFGType;
 
         public abstract string GetProductType();
         public abstract string GetProductTypeDescription();
@@ -611,7 +617,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     matchedPartyID = partyID;
                 }
             }
-            p.roleCode = Convert.ToInt16(Constants.AcordLifeParticipantRoleCode.PayorRoleCode);
+            p.roleCode = Convert.ToInt16(Constants.AcordLifeParticipantRoleCode.Payor);
             p.name = name;
             p.issueAge = age;
             p.issueGender = gender;

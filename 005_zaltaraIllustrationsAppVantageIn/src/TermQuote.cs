@@ -808,49 +808,49 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             // descriptions.
             if (paymentMode == paymentModeAnnualCtrlID)	
             {
-                AcordPaymentMode = (int)Constants.AcordModePayType.ANNUAL;
+                AcordPaymentMode = (int)Constants.AcordPaymentMode.Annual;
                 paymentModeDescription = "annual";
                 paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.DIRECT_BILLING;
                 paymentMethodDescription = "direct billing";
             }
             else if (paymentMode == paymentModeSemiAnnualCtrlID)	
             {
-                AcordPaymentMode = (int)Constants.AcordModePayType.SEMIANNUAL;
+                AcordPaymentMode = (int)Constants.AcordPaymentMode.SemiAnnual;
                 paymentModeDescription = "semi-annual";
                 paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.DIRECT_BILLING;
                 paymentMethodDescription = "direct billing";
             }
             else if (paymentMode == paymentModeQuarterlyCtrlID)	
             {
-                AcordPaymentMode = (int)Constants.AcordModePayType.QUARTERLY;
+                AcordPaymentMode = (int)Constants.AcordPaymentMode.Quarterly;
                 paymentModeDescription = "quarterly";
                 paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.DIRECT_BILLING;
                 paymentMethodDescription = "direct billing";
             }
             else if (paymentMode == paymentModeQuarterlyPadCtrlID)	
             {
-                AcordPaymentMode = (int)Constants.AcordModePayType.QUARTERLY;
+                AcordPaymentMode = (int)Constants.AcordPaymentMode.Quarterly;
                 paymentModeDescription = "quarterly";
                 paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.PAC;
                 paymentMethodDescription = "pad";
             }
             else if (paymentMode == paymentModeMonthlyPadCtrlID)	
             {
-                AcordPaymentMode = (int)Constants.AcordModePayType.MONTHLY;
+                AcordPaymentMode = (int)Constants.AcordPaymentMode.Monthly;
                 paymentModeDescription = "monthly";
                 paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.PAC;
                 paymentMethodDescription = "pad";
             }
             else if (paymentMode == paymentModeAnnualPadCtrlID)	
             {
-                AcordPaymentMode = (int)Constants.AcordModePayType.ANNUAL;
+                AcordPaymentMode = (int)Constants.AcordPaymentMode.Annual;
                 paymentModeDescription = "annual";
                 paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.PAC;
                 paymentMethodDescription = "pad";
             }
             else if (paymentMode == paymentModeSemiAnnualPadCtrlID)	
             {
-                AcordPaymentMode = (int)Constants.AcordModePayType.SEMIANNUAL;
+                AcordPaymentMode = (int)Constants.AcordPaymentMode.SemiAnnual;
                 paymentModeDescription = "semi-annual";
                 paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.PAC;
                 paymentMethodDescription = "pad";
@@ -882,22 +882,22 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             dataIDHelper.Term_GetCoverageTypeJointLastToDieID(out jointLastToDieID);        // DATAID
 
             if (covType == singleLifeID)
-			    acordCovType = (int)Constants.AcordCovType.SINGLE_LIFE;
+			    acordCovType = (int)Constants.AcordCoverageType.SingleLife;
             else if (covType == jointFirstToDieID)
             {
                 // A joint coverage with any count other than 2 insureds takes the three-way code;
                 // a single insured on a joint coverage also lands there.
                 if (insuredCount == 2)
-				    acordCovType = (int)Constants.AcordCovType.JOINT_FIRST_TO_DIE;
+				    acordCovType = (int)Constants.AcordCoverageType.JointFirstToDie_EqualTo2;
                 else	// when insuredCount == TERM_3_WAY_JOINT_LIVES
-                    acordCovType = (int)Constants.AcordCovType.JOINT_TYPE_FOURTH;
+                    acordCovType = (int)Constants.AcordCoverageType.JointFirstToDie_MoreThan2;
             }
             else if (covType == jointLastToDieID)
             {
                 if (insuredCount == 2)
-				    acordCovType = (int)Constants.AcordCovType.JOINT_LAST_TO_DIE;
+				    acordCovType = (int)Constants.AcordCoverageType.JointLastToDie_EqualTo2;
                 else	// when insuredCount == TERM_3_WAY_JOINT_LIVES
-                    acordCovType = (int)Constants.AcordCovType.JOINT_TYPE_FIFTH;
+                    acordCovType = (int)Constants.AcordCoverageType.JointLastToDie_MoreThan2;
             }
             // Returns -1 when the coverage type matches none of the three known types.
             return acordCovType;
@@ -1144,9 +1144,9 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 
                 short acordIssueGender = -1;
                 if (genderMaleCtrlID == Convert.ToInt32(clientGender))
-                    acordIssueGender = Convert.ToInt16(Constants.AcordGender.MALE);
+                    acordIssueGender = Convert.ToInt16(Constants.AcordGender.Male);
                 else if (genderFemaleCtrlID == Convert.ToInt32(clientGender))
-                    acordIssueGender = Convert.ToInt16(Constants.AcordGender.FEMALE);
+                    acordIssueGender = Convert.ToInt16(Constants.AcordGender.Female);
 
                 // The direct cast throws if the engine returns a DOB that is not a string.
                 insured.strDOB = (string)clientDOB;
@@ -1158,33 +1158,33 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 // unmatched class leaves all three at -1.
                 if (uwClassEliteNonSmokerCtrlID == Convert.ToInt32(clientUWClass))
                 {
-                    acordTobaccoPremiumBasis = Convert.ToInt16(Constants.AcordTobaccoPremium.NON_SMOKER);
-                    tmpUWClass = Convert.ToInt16(Constants.AcordUWClass.ELITE);
-                    smokerStat = Convert.ToInt16(Constants.SmokerStat.NON_SMOKER);
+                    acordTobaccoPremiumBasis = Convert.ToInt16(Constants.AcordTobaccoPremium.NonSmoker);
+                    tmpUWClass = Convert.ToInt16(Constants.AcordUWClass.Elite);
+                    smokerStat = Convert.ToInt16(Constants.SmokerStat.NonSmoker);
                 }
                 else if (uwClassPreferredNonSmokerCtrlID == Convert.ToInt32(clientUWClass))
                 {
-                    acordTobaccoPremiumBasis = Convert.ToInt16(Constants.AcordTobaccoPremium.NON_SMOKER);
-                    tmpUWClass = Convert.ToInt16(Constants.AcordUWClass.PREFERRED);
-                    smokerStat = Convert.ToInt16(Constants.SmokerStat.NON_SMOKER);
+                    acordTobaccoPremiumBasis = Convert.ToInt16(Constants.AcordTobaccoPremium.NonSmoker);
+                    tmpUWClass = Convert.ToInt16(Constants.AcordUWClass.Preferred);
+                    smokerStat = Convert.ToInt16(Constants.SmokerStat.NonSmoker);
                 }
                 else if (uwClassStandardNonSmokerCtrlID == Convert.ToInt32(clientUWClass))
                 {
-                    acordTobaccoPremiumBasis = Convert.ToInt16(Constants.AcordTobaccoPremium.NON_SMOKER);
-                    tmpUWClass = Convert.ToInt16(Constants.AcordUWClass.STANDARD);
-                    smokerStat = Convert.ToInt16(Constants.SmokerStat.NON_SMOKER);
+                    acordTobaccoPremiumBasis = Convert.ToInt16(Constants.AcordTobaccoPremium.NonSmoker);
+                    tmpUWClass = Convert.ToInt16(Constants.AcordUWClass.Standard);
+                    smokerStat = Convert.ToInt16(Constants.SmokerStat.NonSmoker);
                 }
                 else if (uwClassPreferredSmokerCtrlID == Convert.ToInt32(clientUWClass))
                 {
-                    acordTobaccoPremiumBasis = Convert.ToInt16(Constants.AcordTobaccoPremium.SMOKER);
-                    tmpUWClass = Convert.ToInt16(Constants.AcordUWClass.PREFERRED);
-                    smokerStat = Convert.ToInt16(Constants.SmokerStat.SMOKER);
+                    acordTobaccoPremiumBasis = Convert.ToInt16(Constants.AcordTobaccoPremium.Smoker);
+                    tmpUWClass = Convert.ToInt16(Constants.AcordUWClass.Preferred);
+                    smokerStat = Convert.ToInt16(Constants.SmokerStat.Smoker);
                 }
                 else if (uwClassStandardSmokerCtrlID == Convert.ToInt32(clientUWClass))
                 {
-                    acordTobaccoPremiumBasis = Convert.ToInt16(Constants.AcordTobaccoPremium.SMOKER);
-                    tmpUWClass = Convert.ToInt16(Constants.AcordUWClass.STANDARD);
-                    smokerStat = Convert.ToInt16(Constants.SmokerStat.SMOKER);
+                    acordTobaccoPremiumBasis = Convert.ToInt16(Constants.AcordTobaccoPremium.Smoker);
+                    tmpUWClass = Convert.ToInt16(Constants.AcordUWClass.Standard);
+                    smokerStat = Convert.ToInt16(Constants.SmokerStat.Smoker);
                 }
                 // Get rated status
                 object isRated;
@@ -1249,13 +1249,13 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 {
 					//the first insured on the main coverage
 					if (clientIndex == 0 && !isRider)
-						insured.roleCode = Convert.ToInt16(Constants.AcordLifeParticipantRoleCode.INSURED);
+						insured.roleCode = Convert.ToInt16(Constants.AcordLifeParticipantRoleCode.PrimaryInsured);
 					else
-					insured.roleCode = Convert.ToInt16(Constants.AcordLifeParticipantRoleCode.JOINT_INSURED);
+					insured.roleCode = Convert.ToInt16(Constants.AcordLifeParticipantRoleCode.JointInsured);
                 }
                 else
                 {
-                    insured.roleCode = Convert.ToInt16(Constants.AcordLifeParticipantRoleCode.CI_RIDER_INSURED);
+                    insured.roleCode = Convert.ToInt16(Constants.AcordLifeParticipantRoleCode.OtherInsured);
                 }
 
                 _insuredCol.Add(insured);
@@ -1282,11 +1282,11 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     owner.middleInitial = this.GetOwnerMiddleInitial(count);
                     owner.lastName = this.GetOwnerLastName(count);
                 }
-                short ownerRoleCode = Convert.ToInt16(Constants.AcordLifeParticipantRoleCode.OWNER);
+                short ownerRoleCode = Convert.ToInt16(Constants.AcordLifeParticipantRoleCode.Owner);
                 // With more than one owner, every owner is given the joint owner role, the first
                 // included.
                 if (1 < totalOwners)
-                    ownerRoleCode = Convert.ToInt16(Constants.AcordLifeParticipantRoleCode.JOIN_OWNER);
+                    ownerRoleCode = Convert.ToInt16(Constants.AcordLifeParticipantRoleCode.MultipleOwners);
                 owner.roleCode = ownerRoleCode;
                 owner.isCorporation = this.IsCorporate();
                 // Every owner shares the party ID "Owner".
@@ -1336,9 +1336,9 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 short payorWaiverAcordGender = -1;
                 
                 if (genderMaleCtrlID1 == Convert.ToInt32(payorWaiverGender1))
-                    payorWaiverAcordGender = Convert.ToInt16(Constants.AcordGender.MALE);
+                    payorWaiverAcordGender = Convert.ToInt16(Constants.AcordGender.Male);
                 else if (genderFemaleCtrlID1 == Convert.ToInt32(payorWaiverGender1))
-                    payorWaiverAcordGender = Convert.ToInt16(Constants.AcordGender.FEMALE);
+                    payorWaiverAcordGender = Convert.ToInt16(Constants.AcordGender.Female);
                
 		        // Payor waivers carry no percentage; -1 marks it as not given.
 		        double percentValue = -1;
@@ -1396,9 +1396,9 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     // neither ID, the first payor's gender carries over.
                     quote.GetCoverageValue(genderCtrlID2, COV_NUM, out payorWaiverGender1);    // GRIDSDATA
                     if (genderMaleCtrlID2 == Convert.ToInt32(payorWaiverGender1))
-                        payorWaiverAcordGender = Convert.ToInt16(Constants.AcordGender.MALE);
+                        payorWaiverAcordGender = Convert.ToInt16(Constants.AcordGender.Male);
                     else if (genderFemaleCtrlID2 == Convert.ToInt32(payorWaiverGender1))
-                        payorWaiverAcordGender = Convert.ToInt16(Constants.AcordGender.FEMALE);
+                        payorWaiverAcordGender = Convert.ToInt16(Constants.AcordGender.Female);
 
                     int sysKeyCtrlID2;
                     dataIDHelper.Term_GetPayorWaiver2SysKeyID(out sysKeyCtrlID2);                 // DATAID

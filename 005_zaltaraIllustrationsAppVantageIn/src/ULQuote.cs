@@ -853,7 +853,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         public override double GetTotalMortality(int covIndex, bool isRider, int clientIndex)
         {
             int totalMortalityCtrlID = 0;
-            dataIDHelper.UL_GetTotalMortalityCtrlID(ref totalMortalityCtrlID);
+            dataIDHelper.UL_GetTotalMortalityCtrlID(out totalMortalityCtrlID);
 
             int clientCtrlID = 0;
             if (isRider)
@@ -1674,31 +1674,31 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 short insSmokerStatus = -1;
                 if (eliteNonSmokerCtrlID == Convert.ToInt32(classValue))
                 {
-                    insTobaccoPremiumClass = Convert.ToInt16((int)Constants.AcordTobaccoPremium.NonTobacco);
+                    insTobaccoPremiumClass = Convert.ToInt16((int)Constants.AcordTobaccoPremium.NonSmoker);
                     insUWClass = Convert.ToInt16((int)Constants.AcordUWClass.Elite);
                     insSmokerStatus = Convert.ToInt16((int)Constants.SmokerStat.NonSmoker);
                 }
                 else if (preferredNonSmokerCtrlID == Convert.ToInt32(classValue))
                 {
-                    insTobaccoPremiumClass = Convert.ToInt16((int)Constants.AcordTobaccoPremium.NonTobacco);
+                    insTobaccoPremiumClass = Convert.ToInt16((int)Constants.AcordTobaccoPremium.NonSmoker);
                     insUWClass = Convert.ToInt16((int)Constants.AcordUWClass.Preferred);
                     insSmokerStatus = Convert.ToInt16((int)Constants.SmokerStat.NonSmoker);
                 }
                 else if (standardNonSmokerCtrlID == Convert.ToInt32(classValue))
                 {
-                    insTobaccoPremiumClass = Convert.ToInt16((int)Constants.AcordTobaccoPremium.NonTobacco);
+                    insTobaccoPremiumClass = Convert.ToInt16((int)Constants.AcordTobaccoPremium.NonSmoker);
                     insUWClass = Convert.ToInt16((int)Constants.AcordUWClass.Standard);
                     insSmokerStatus = Convert.ToInt16((int)Constants.SmokerStat.NonSmoker);
                 }
                 else if (preferredSmokerCtrlID == Convert.ToInt32(classValue))
                 {
-                    insTobaccoPremiumClass = Convert.ToInt16((int)Constants.AcordTobaccoPremium.Tobacco);
+                    insTobaccoPremiumClass = Convert.ToInt16((int)Constants.AcordTobaccoPremium.Smoker);
                     insUWClass = Convert.ToInt16((int)Constants.AcordUWClass.Preferred);
                     insSmokerStatus = Convert.ToInt16((int)Constants.SmokerStat.Smoker);
                 }
                 else if (standardSmokerCtrlID == Convert.ToInt32(classValue))
                 {
-                    insTobaccoPremiumClass = Convert.ToInt16((int)Constants.AcordTobaccoPremium.Tobacco);
+                    insTobaccoPremiumClass = Convert.ToInt16((int)Constants.AcordTobaccoPremium.Smoker);
                     insUWClass = Convert.ToInt16((int)Constants.AcordUWClass.Standard);
                     insSmokerStatus = Convert.ToInt16((int)Constants.SmokerStat.Smoker);
                 }
@@ -1781,7 +1781,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     {
                         if (clientIndex == 0)
                         {
-                            insured.roleCode = Convert.ToInt16((int)Constants.AcordLifeParticipantRoleCode.FirstInsured);
+                            insured.roleCode = Convert.ToInt16((int)Constants.AcordLifeParticipantRoleCode.PrimaryInsured);
                         }
                         else
                         {

@@ -1,4 +1,3 @@
-namespace ACORD {
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -1382,4 +1381,3 @@ namespace ACORD {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace ACORDXMLSchema_ObtaLin {
 
 	using System.Xml.Serialization;
 
@@ -1016,4 +1015,3 @@ namespace ACORDXMLSchema_ObtaLin {
 			}
 		}
 	}
-}

@@ -1,4 +1,3 @@
-namespace AcordXMLWriter {
     using System.Xml.Serialization;
     
     
@@ -1638,4 +1637,3 @@ namespace AcordXMLWriter {
             }
         }
     }
-}

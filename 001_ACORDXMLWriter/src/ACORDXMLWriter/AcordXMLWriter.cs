@@ -1,5 +1,3 @@
-namespace AcordXMLWriter
-{
     using System.Xml.Serialization;
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ACORD.org/Standards/Life/2")]
@@ -1372,4 +1370,3 @@ namespace AcordXMLWriter
             }
         }
     }
-}

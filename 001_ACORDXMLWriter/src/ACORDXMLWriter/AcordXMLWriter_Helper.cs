@@ -1,7 +1,5 @@
 using System.Collections;
 
-namespace AcordXMLWriter
-{
     public class AcordXMLWriter_Helper
     {
         /// <summary>
@@ -9,4 +7,3 @@ namespace AcordXMLWriter
         /// </summary>
         private Hashtable htELISt = new Hashtable();
     }
-}

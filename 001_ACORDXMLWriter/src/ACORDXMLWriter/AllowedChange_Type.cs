@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace AcordXMLWriter
-{
     [GeneratedCode("xsd", "4.0.30319.1"), DesignerCategory("code"), XmlType(Namespace = "http://ACORD.org/Standards/Life/2"), Serializable, DebuggerStepThrough]
     public class AllowedChange_Type
     {
@@ -249,4 +247,3 @@ namespace AcordXMLWriter
         {
         }
     }
-}

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace AcordXMLWriter
-{
 	/// <summary>
 	/// Wraps a single statement-basis code. AllowedChange_Type lists these, with one
 	/// AllowedTimingBasis element written for each array entry.
@@ -34,4 +32,3 @@ namespace AcordXMLWriter
 		{
 		}
 	}
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace AcordXmlWriter {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -2127,6 +2126,5 @@ namespace AcordXmlWriter {
             }
         }
     }
-}
 
 #pragma warning restore 1591

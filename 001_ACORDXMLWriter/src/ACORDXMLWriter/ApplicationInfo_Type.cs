@@ -1,7 +1,5 @@
 #pragma warning disable 1591
 
-namespace AcordXMLWriter
-{
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -1673,6 +1671,5 @@ namespace AcordXMLWriter
             }
         }
     }
-}
 
 #pragma warning restore 1591

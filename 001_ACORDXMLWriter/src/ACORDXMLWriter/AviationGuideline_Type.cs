@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace AcordXMLWriter {
 
 	[Serializable()]
 	[DebuggerStepThrough()]
@@ -254,4 +253,3 @@ namespace AcordXMLWriter {
 		}
 	}
 
-}

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace AcordXMLWriter {
 
 	[Serializable()]
 	[DebuggerStepThrough()]
@@ -95,4 +94,3 @@ namespace AcordXMLWriter {
 		}
 	}
 
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace AcordXMLWriter {
     using System.Xml.Serialization;
     
     
@@ -1351,6 +1350,5 @@ namespace AcordXMLWriter {
             }
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,7 +1,5 @@
 using System;
 
-namespace AcordXMLWriter
-{
     
     
     #region LUType Classes
@@ -1341,4 +1339,3 @@ namespace AcordXMLWriter
     }
 
     #endregion
-}

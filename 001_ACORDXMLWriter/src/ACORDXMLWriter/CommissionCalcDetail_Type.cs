@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace AcordXMLWriter {
     using System.Xml.Serialization;
     
     
@@ -138,4 +137,3 @@ namespace AcordXMLWriter {
             }
         }
     }
-}

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System;
 using System.Diagnostics;
 
-namespace AcordXMLWriter {
 	[Serializable()]
 	[DebuggerStepThrough()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -185,4 +184,3 @@ namespace AcordXMLWriter {
 		}
 	}
 
-}

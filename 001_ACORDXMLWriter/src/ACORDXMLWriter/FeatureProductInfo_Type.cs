@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 
-namespace AcordXMLWriter
-{
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -215,4 +213,3 @@ namespace AcordXMLWriter
             }
         }
     }
-}

@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 
-namespace AcordXMLWriter
-{
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -319,4 +317,3 @@ namespace AcordXMLWriter
             }
         }
     }
-}

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace AcordXMLWriter
-{
 	/// <remarks/>
 	[GeneratedCode("xsd", "4.0.30319.1")]
 	[Serializable]
@@ -1932,4 +1930,3 @@ namespace AcordXMLWriter
 			}
 		}
 	}
-}

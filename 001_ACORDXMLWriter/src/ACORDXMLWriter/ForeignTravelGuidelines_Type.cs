@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System;
 using System.Diagnostics;
 
-namespace AcordXMLWriter {
 
 	[Serializable()]
 	[DebuggerStepThrough()]
@@ -94,4 +93,3 @@ namespace AcordXMLWriter {
 		}
 	}
 
-}

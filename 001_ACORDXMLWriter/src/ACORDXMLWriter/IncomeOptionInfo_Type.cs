@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace AcordXMLWriter
-{
 	[GeneratedCode("xsd", "4.0.30319.1"), XmlType(Namespace = "http://ACORD.org/Standards/Life/2"), Serializable, DebuggerStepThrough, DesignerCategory("code")]
 	public class IncomeOptionInfo_Type
 	{
@@ -158,4 +156,3 @@ namespace AcordXMLWriter
 		{
 		}
 	}
-}

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace AcordXMLWriter
-{
     [GeneratedCode("xsd", "4.0.30319.1"), DesignerCategory("code"), XmlType(Namespace = "http://ACORD.org/Standards/Life/2"), Serializable, DebuggerStepThrough]
     public class LevelizationProductOption_Type
     {
@@ -233,4 +231,3 @@ namespace AcordXMLWriter
         {
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace AcordXMLWriter {
     using System.Xml.Serialization;
     #pragma warning disable 1591
 
@@ -3486,4 +3485,3 @@ namespace AcordXMLWriter {
     }
 
     #pragma warning restore 1591
-}

@@ -1,7 +1,5 @@
 using System;
 
-namespace AcordXMLWriter
-{
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1146,4 +1144,3 @@ namespace AcordXMLWriter
             }
         }
     }
-}

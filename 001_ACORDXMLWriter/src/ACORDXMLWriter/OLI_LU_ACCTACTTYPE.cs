@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace AcordXMLWriter
-{
 	/// <remarks/>
 	[GeneratedCode("xsd", "4.0.30319.1")]
 	[Serializable]
@@ -46,4 +44,3 @@ namespace AcordXMLWriter
 			}
 		}
 	}
-}

@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 
-namespace AcordXMLWriter
-{
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://ACORD.org/Standards/Life/2")]
@@ -40,4 +38,3 @@ namespace AcordXMLWriter
             }
         }
     }
-}

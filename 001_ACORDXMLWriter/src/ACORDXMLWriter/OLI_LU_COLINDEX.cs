@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace AcordXMLWriter
-{
 	/// <summary>
 	/// Lookup code stored as a tc attribute with text content. Null properties are left out of the
 	/// XML rather than written as empty values.
@@ -51,4 +49,3 @@ namespace AcordXMLWriter
 		{
 		}
 	}
-}

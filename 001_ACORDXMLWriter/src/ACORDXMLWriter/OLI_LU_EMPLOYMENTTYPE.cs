@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System;
 using System.Diagnostics;
 
-namespace AcordXMLWriter {
 
 	[Serializable()]
 	[DebuggerStepThrough()]
@@ -36,4 +35,3 @@ namespace AcordXMLWriter {
 		}
 	}
 
-}

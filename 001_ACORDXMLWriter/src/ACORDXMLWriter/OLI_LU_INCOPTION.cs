@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace AcordXMLWriter
-{
 	/// <summary>
 	/// Income option code. IncomeOptionInfo_Type holds one of these, written as an element with a
 	/// tc attribute and the display text as its content.
@@ -51,4 +49,3 @@ namespace AcordXMLWriter
 		{
 		}
 	}
-}

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace AcordXMLWriter
-{
 	/// <summary>
 	/// Coded lookup value: the numeric type code goes in the tc attribute and the display text
 	/// becomes the element's text content, so both travel in one element.
@@ -50,4 +48,3 @@ namespace AcordXMLWriter
 		{
 		}
 	}
-}

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace AcordXMLWriter
-{
 	/// <summary>
 	/// Statement-basis lookup, written as a tc attribute plus element text. It has the same shape
 	/// as the other OLI_LU classes but is its own XML type.
@@ -51,4 +49,3 @@ namespace AcordXMLWriter
 		{
 		}
 	}
-}

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System;
 using System.Diagnostics;
 
-namespace AcordXMLWriter {
 
 	[Serializable()]
 	[DebuggerStepThrough()]
@@ -117,4 +116,3 @@ namespace AcordXMLWriter {
 		}
 	}
 
-}

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System;
 using System.Diagnostics;
 
-namespace AcordXMLWriter {
 
 	[Serializable()]
 	[DebuggerStepThrough()]
@@ -105,4 +104,3 @@ namespace AcordXMLWriter {
 		}
 	}
 
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace AcordXMLWriter {
     using System.Xml.Serialization;
     
     
@@ -624,4 +623,3 @@ namespace AcordXMLWriter {
             }
         }
     }
-}

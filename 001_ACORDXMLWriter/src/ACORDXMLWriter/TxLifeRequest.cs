@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 
-namespace ACORDXMLWriter {
   [System.Serializable]
   [System.Diagnostics.DebuggerStepThrough]
   [System.ComponentModel.DesignerCategory("code")]
@@ -775,4 +774,3 @@ namespace ACORDXMLWriter {
     public OLI_LU_TRAVELPURPOSE() {
     }
   }
-}

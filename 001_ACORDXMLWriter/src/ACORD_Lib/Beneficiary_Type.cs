@@ -1,4 +1,3 @@
-namespace ACORD_Lib {
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -321,4 +320,3 @@ namespace ACORD_Lib {
             }
         }
     }
-}

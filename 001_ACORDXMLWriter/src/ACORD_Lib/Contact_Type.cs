@@ -1,4 +1,3 @@
-namespace ACORD_Lib {
     using System.Xml.Serialization;
     
     /// <remarks/>
@@ -61,4 +60,3 @@ namespace ACORD_Lib {
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace ACORD_Lib {
     using System.Xml.Serialization;
     
     /// <remarks/>
@@ -2365,5 +2364,4 @@ namespace ACORD_Lib {
             }
         }
     }
-}
 #pragma warning restore 1591

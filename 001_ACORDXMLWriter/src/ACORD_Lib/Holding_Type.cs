@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace ACORD_Lib {
     using System.Xml.Serialization;
     
     /// <remarks/>
@@ -278,5 +277,4 @@ namespace ACORD_Lib {
             }
         }
     }
-}
 #pragma warning restore 1591

@@ -1,14 +1,8 @@
 #pragma warning disable 1591
 
-namespace ACORD_Lib {
     using System.Xml.Serialization;
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ACORD.org/Standards/Life/2")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class LifeUSA_Type {
         
         private OLI_INST_TYPEPerson_TypeParty_TypeString_InLining_TypePerson_TypeInsured_Type[] plannedInsuredField;
@@ -37,5 +31,4 @@ namespace ACORD_Lib {
             }
         }
     }
-}
 #pragma warning restore 1591

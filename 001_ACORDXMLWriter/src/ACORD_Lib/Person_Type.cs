@@ -1,4 +1,3 @@
-namespace ACORD_Lib {
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -970,4 +969,3 @@ namespace ACORD_Lib {
     }
 }
 
-}

@@ -1,4 +1,3 @@
-namespace ACORD_Lib {
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -58,7 +57,7 @@ namespace ACORD_Lib {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(DataType="IDREF")]
-        public string OriginatingObjectId {
+        public string OriginatingObjectID {
             get {
                 return this.originatingObjectIdField;
             }
@@ -79,7 +78,7 @@ namespace ACORD_Lib {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(DataType="IDREF")]
-        public string RelatedObjectId {
+        public string RelatedObjectID {
             get {
                 return this.relatedObjectIdField;
             }
@@ -183,4 +182,3 @@ namespace ACORD_Lib {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace ACORD_Lib {
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -661,4 +660,3 @@ namespace ACORD_Lib {
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace OliXSD {
     using System.Xml.Serialization;
     
     
@@ -735,6 +734,5 @@ namespace OliXSD {
             }
         }
     }
-}
 
 #pragma warning restore 1591

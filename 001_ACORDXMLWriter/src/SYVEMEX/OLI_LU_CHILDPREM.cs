@@ -1,5 +1,3 @@
-namespace SYVEMEX
-{
     using System.Xml.Serialization;
 
 
@@ -44,4 +42,3 @@ namespace SYVEMEX
             }
         }
     }
-}

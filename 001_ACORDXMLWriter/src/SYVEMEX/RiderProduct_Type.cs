@@ -1,5 +1,3 @@
-namespace SYVEMEX
-{
     using System.Xml.Serialization;
 
 
@@ -1361,4 +1359,3 @@ namespace SYVEMEX
             }
         }
     }
-}

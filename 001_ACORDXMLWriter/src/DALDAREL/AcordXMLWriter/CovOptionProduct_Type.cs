@@ -1,4 +1,3 @@
-namespace DALDAREL.AcordXMLWriter {
     using System.Xml.Serialization;
 
     
@@ -1500,4 +1499,3 @@ namespace DALDAREL.AcordXMLWriter {
             }
         }
     }
-}

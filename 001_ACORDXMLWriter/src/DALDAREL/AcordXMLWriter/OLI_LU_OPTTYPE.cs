@@ -1,4 +1,3 @@
-namespace DALDAREL.AcordXMLWriter {
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -36,4 +35,3 @@ namespace DALDAREL.AcordXMLWriter {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace DALDAREL.AcordXMLWriter {
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -35,4 +34,3 @@ namespace DALDAREL.AcordXMLWriter {
             }
         }
     }
-}

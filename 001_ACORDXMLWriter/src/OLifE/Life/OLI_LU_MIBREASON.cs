@@ -1,4 +1,3 @@
-namespace OLifE.Life {
     using System.Diagnostics;
     using System.Xml.Serialization;
 
@@ -37,4 +36,3 @@ namespace OLifE.Life {
             }
         }
     }
-}

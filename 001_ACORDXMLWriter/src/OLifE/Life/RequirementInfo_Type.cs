@@ -1,4 +1,3 @@
-namespace OLifE.Life {
     using System.Diagnostics;
     using System.Xml.Serialization;
 
@@ -1214,4 +1213,3 @@ namespace OLifE.Life {
             }
         }
     }
-}

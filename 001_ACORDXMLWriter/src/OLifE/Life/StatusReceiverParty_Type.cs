@@ -1,4 +1,3 @@
-namespace OLifE.Life {
     using System.Diagnostics;
     using System.Xml.Serialization;
 
@@ -24,4 +23,3 @@ namespace OLifE.Life {
             }
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace Objects.OLife2
-{
     using System;
     using System.Diagnostics;
     using System.Xml.Serialization;
@@ -1480,4 +1478,3 @@ namespace Objects.OLife2
             }
         }
     }
-}

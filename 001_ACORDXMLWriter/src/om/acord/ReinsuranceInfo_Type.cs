@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace om.acord {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
@@ -2312,6 +2311,5 @@ namespace om.acord {
             }
         }
     }
-}
 
 #pragma warning restore 1591

@@ -3,7 +3,6 @@ using System;
 
 #pragma warning disable 1591
 
-namespace LifeViewQuote.XML_Parser.XmlCode {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
     [System.SerializableAttribute()]
@@ -1551,6 +1550,5 @@ namespace LifeViewQuote.XML_Parser.XmlCode {
             }
         }
     }
-}
 
 #pragma warning restore 1591

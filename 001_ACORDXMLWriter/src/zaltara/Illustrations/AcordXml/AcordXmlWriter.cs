@@ -4,7 +4,6 @@ using System.IO;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using LifeViewQuote;
 using zaltara.Illustrations.AppVantageIntegratorNS;
 using Insured = zaltara.Illustrations.AppVantageIntegratorNS.Quote.Insured;
 using Owner = zaltara.Illustrations.AppVantageIntegratorNS.Quote.Owner;
@@ -201,7 +200,7 @@ namespace zaltara.Illustrations.AcordXml
              policyType.KeyedValue = keyValues;
 
 
-            holdingType.Policy = policyType;
+            holdingType.Policy = new Policy_Type[] { policyType };
         }
 
         private void BuildCompensationPaymentNode(Holding_Type holdingType)
@@ -330,7 +329,7 @@ namespace zaltara.Illustrations.AcordXml
                     // the coverage when it is joint, but the risk class also feeds the tobacco
                     // basis below.
                     short iSingleEquivAge = 0, iSingleIssueGender = 0, iSingleRiskClass = 0;
-                    m_quote.CalculateSingleEquivalentAge(iIndex, ref iSingleEquivAge, ref iSingleIssueGender, ref iSingleRiskClass);
+                    m_quote.CalculateSingleEquivalentAge(iIndex, out iSingleEquivAge, out iSingleIssueGender, out iSingleRiskClass);
 
                     if (m_isJointCoverage)
                     {
@@ -705,7 +704,7 @@ namespace zaltara.Illustrations.AcordXml
                 short iSingleEquivAge = 0, iSingleIssueGender = 0, iSingleRiskClass = 0;
                 // This calculation depends only on the coverage index, so it gives the same result
                 // on every pass of the insured loop.
-                m_quote.CalculateSingleEquivalentAge(covIndex, ref iSingleEquivAge, ref iSingleIssueGender, ref iSingleRiskClass);
+                m_quote.CalculateSingleEquivalentAge(covIndex, out iSingleEquivAge, out iSingleIssueGender, out iSingleRiskClass);
 
                 lifeParticipant.IssueAge = insured.issueAge.ToString();
 
@@ -1016,7 +1015,7 @@ namespace zaltara.Illustrations.AcordXml
             // is attached only to Universal Life products.
             if (m_quote.GetProductTypeDescription() == "Universal Life")
             {
-                holdingType.Investment = investmentType;
+                holdingType.Investment = new Investment_Type[] { investmentType };
             }
         }
 
@@ -1589,15 +1588,15 @@ namespace zaltara.Illustrations.AcordXml
                 // there.
                 relationType.RelatedObjectID = owner.partyID;
 
-            OLI_LU_OBJECTTYPE oliOriginatingObjType = new OLI_LU_OBJECTTYPE();
+            OLI_LU_POLREL oliOriginatingObjType = new OLI_LU_POLREL();
             oliOriginatingObjType.tc = "4";
             relationType.OriginatingObjectType = oliOriginatingObjType;
 
-            OLI_LU_OBJECTTYPE oliRelatedObjType = new OLI_LU_OBJECTTYPE();
+            OLI_LU_POLREL oliRelatedObjType = new OLI_LU_POLREL();
             oliRelatedObjType.tc = "6";
             relationType.RelatedObjectType = oliRelatedObjType;
 
-            OLI_LU_REL oliInsuranceRelationship = new OLI_LU_REL();
+            OLI_LU_RELATION oliInsuranceRelationship = new OLI_LU_RELATION();
             oliInsuranceRelationship.tc = "8";
             relationType.RelationRoleCode = oliInsuranceRelationship;
 

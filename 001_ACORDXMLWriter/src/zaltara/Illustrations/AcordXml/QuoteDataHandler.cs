@@ -409,7 +409,7 @@ namespace zaltara.Illustrations.AcordXml
 		{
 			string planName = "";
             int selectedCOIType = m_quote.GetReportCOIType();
-            m_dictionary.GetEntryName(0, selectedCOIType, coiType, 0, ref planName);
+            m_dictionary.GetEntryName(0, selectedCOIType, coiType, 0, out planName);
 			return planName;
 		}			
 

@@ -1,4 +1,3 @@
-namespace Acord2003.OLife.Net210.XMLGenerator{
     
     
     /// <remarks/>
@@ -1548,4 +1547,3 @@ namespace Acord2003.OLife.Net210.XMLGenerator{
             }
         }
     }
-}

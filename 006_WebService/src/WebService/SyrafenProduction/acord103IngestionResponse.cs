@@ -1,0 +1,25 @@
+namespace WebService.SyrafenProduction {
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    using System.Diagnostics;
+    using System.ComponentModel;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="acord103IngestionResponse", WrapperNamespace="http://ws.et.agreementexpress.com/", IsWrapped=true)]
+    public class acord103IngestionResponse {
+            
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.et.agreementexpress.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string @return;
+        
+        public acord103IngestionResponse() {
+        }
+        
+        public acord103IngestionResponse(string @return) {
+            this.@return = @return;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace WebService.Uat {
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    using System.Diagnostics;
+    using System.ComponentModel;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="updateProducts1201XmlWithTokenAuthentication", WrapperNamespace="http://ws.et.agreementexpress.com/", IsWrapped=true)]
+    public class updateProducts1201XmlWithTokenAuthenticationRequest {
+            
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.et.agreementexpress.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string a1201Xml;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.et.agreementexpress.com/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string securityToken;
+        
+        public updateProducts1201XmlWithTokenAuthenticationRequest() {
+        }
+        
+        public updateProducts1201XmlWithTokenAuthenticationRequest(string a1201Xml, string securityToken) {
+            this.a1201Xml = a1201Xml;
+            this.securityToken = securityToken;
+        }
+    }
+}

@@ -13,13 +13,14 @@ namespace AppVantageIntegrator.Tests
 {
     /// <summary>
     /// Runs the ingestion service stand-in on a free port and points the shipped config's two
-    /// client endpoints at it, in the test assembly's config file.
+    /// client endpoints at it, in the test assembly's config file; puts them back at the end.
     /// </summary>
     public class IngestionServiceFixture : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "ingestion-" + Guid.NewGuid().ToString("N"));
         private readonly string shippedLocation;
         private readonly Uri[] shippedAddresses;
+        private readonly Uri[] serviceAddresses;
 
         public IngestionServiceFixture()
         {
@@ -33,24 +34,31 @@ namespace AppVantageIntegrator.Tests
             shippedLocation = config.AppSettings.Settings["webServiceLocation"].Value;
             ChannelEndpointElementCollection endpoints = ((ClientSection)config.GetSection("system.serviceModel/client")).Endpoints;
             shippedAddresses = new Uri[endpoints.Count];
+            serviceAddresses = new Uri[endpoints.Count];
             for (int i = 0; i < endpoints.Count; i++)
+            {
                 shippedAddresses[i] = endpoints[i].Address;
-            Configure(null, new Uri(IngestionServiceHost.Address(port)));
+                serviceAddresses[i] = new Uri(IngestionServiceHost.Address(port));
+            }
+        }
+
+        public void UseLocation(string location)
+        {
+            Configure(location, serviceAddresses);
         }
 
         /// <summary>
-        /// Sets webServiceLocation and, when given, every client endpoint's address, then has
-        /// ConfigurationManager read the file again: RefreshSection does it on .NET; Mono keeps the
-        /// file's Configuration in its config system's "cfg" field and rereads it once that is null.
+        /// Saves webServiceLocation and the endpoints' addresses, then has ConfigurationManager
+        /// read the file again: RefreshSection does it on .NET; Mono keeps the file's
+        /// Configuration in its config system's "cfg" field and rereads the file once that is null.
         /// </summary>
-        public void Configure(string location, Uri address)
+        private static void Configure(string location, Uri[] addresses)
         {
             Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            if (location != null)
-                config.AppSettings.Settings["webServiceLocation"].Value = location;
+            config.AppSettings.Settings["webServiceLocation"].Value = location;
             ChannelEndpointElementCollection endpoints = ((ClientSection)config.GetSection("system.serviceModel/client")).Endpoints;
             for (int i = 0; i < endpoints.Count; i++)
-                endpoints[i].Address = address ?? shippedAddresses[i];
+                endpoints[i].Address = addresses[i];
             config.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("appSettings");
             ConfigurationManager.RefreshSection("system.serviceModel/client");
@@ -63,11 +71,20 @@ namespace AppVantageIntegrator.Tests
         public void Dispose()
         {
             IngestionServiceHost.Stop();
-            Configure(shippedLocation, null);
+            Configure(shippedLocation, shippedAddresses);
             Directory.Delete(folder, true);
         }
     }
 
+    [CollectionDefinition("web service", DisableParallelization = true)]
+    public class WebServiceCollection
+    {
+    }
+
+    /// <summary>
+    /// Sign-in and upload through WebServiceClient, UAT and production, against the stand-in.
+    /// </summary>
+    [Collection("web service")]
     public class WebServiceTests : IClassFixture<IngestionServiceFixture>
     {
         private readonly IngestionServiceFixture service;
@@ -98,6 +115,7 @@ namespace AppVantageIntegrator.Tests
         [InlineData("production")]
         public void ClientSignsInAndUploadsToTheService(string location)
         {
+            service.UseLocation(location);
             WebServiceClient client = new WebServiceClient();
 
             WebServiceClient.SecurityToken token = client.GetSecurityToken("advisor", "secret", location);

@@ -1,6 +1,7 @@
 // Stand-in for the ACORD ingestion web service: starts the service as a program.
 using System;
 using System.Configuration;
+using System.IO;
 using System.Threading;
 
 namespace IngestionService
@@ -14,7 +15,7 @@ namespace IngestionService
 
             IngestionServiceHost.Start(port, folder);
             Console.WriteLine("Ingestion service listening at {0}; received documents go to {1}. Ctrl+C stops it.",
-                IngestionServiceHost.Address(port), folder);
+                IngestionServiceHost.Address(port), Path.GetFullPath(folder));
             Thread.Sleep(Timeout.Infinite);
         }
     }

@@ -984,7 +984,7 @@ namespace zaltara.Illustrations.AcordXml
             string participantRoleCode = "";
             if (strLivesCode == "1")
             {
-                short recipientCode = Convert.ToInt16(Constants.AcordLifeParticipantRoleCode.insured);
+                short recipientCode = Convert.ToInt16(Constants.AcordLifeParticipantRoleCode.PrimaryInsured);
                 participantRoleCode = recipientCode.ToString();
             }
             else
@@ -994,7 +994,7 @@ namespace zaltara.Illustrations.AcordXml
                     if (strLivesCode == "2" || strLivesCode == "3" || strLivesCode == "10" ||
                         strLivesCode == "4" || strLivesCode == "5" || strLivesCode == "11")
                     {
-                        short recipientCode = Convert.ToInt16(Constants.AcordLifeParticipantRoleCode.insured);
+                        short recipientCode = Convert.ToInt16(Constants.AcordLifeParticipantRoleCode.PrimaryInsured);
                         participantRoleCode = recipientCode.ToString();
                         return participantRoleCode;
                     }

@@ -5,9 +5,12 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel.Configuration;
+using DICTIONARYLib;
+using HostStubs;
 using IngestionService;
+using UNIVERSALLIFEQUOTELib;
 using Xunit;
-using zaltara.Illustrations.AppVantageIntegratorNS;
+using Integrator = zaltara.Illustrations.AppVantageIntegratorNS.AppVantageIntegrator;
 
 namespace AppVantageIntegrator.Tests
 {
@@ -47,25 +50,15 @@ namespace AppVantageIntegrator.Tests
             Configure(location, serviceAddresses);
         }
 
-        /// <summary>
-        /// Saves webServiceLocation and the endpoints' addresses, then has ConfigurationManager
-        /// read the file again: RefreshSection does it on .NET; Mono keeps the file's
-        /// Configuration in its config system's "cfg" field and rereads the file once that is null.
-        /// </summary>
         private static void Configure(string location, Uri[] addresses)
         {
-            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            config.AppSettings.Settings["webServiceLocation"].Value = location;
-            ChannelEndpointElementCollection endpoints = ((ClientSection)config.GetSection("system.serviceModel/client")).Endpoints;
-            for (int i = 0; i < endpoints.Count; i++)
-                endpoints[i].Address = addresses[i];
-            config.Save(ConfigurationSaveMode.Modified);
-            ConfigurationManager.RefreshSection("appSettings");
-            ConfigurationManager.RefreshSection("system.serviceModel/client");
-            object configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            FieldInfo cached = configSystem.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance);
-            if (cached != null)
-                cached.SetValue(configSystem, null);
+            TestConfig.Change(config =>
+            {
+                config.AppSettings.Settings["webServiceLocation"].Value = location;
+                ChannelEndpointElementCollection endpoints = ((ClientSection)config.GetSection("system.serviceModel/client")).Endpoints;
+                for (int i = 0; i < endpoints.Count; i++)
+                    endpoints[i].Address = addresses[i];
+            });
         }
 
         public void Dispose()
@@ -76,15 +69,10 @@ namespace AppVantageIntegrator.Tests
         }
     }
 
-    [CollectionDefinition("web service", DisableParallelization = true)]
-    public class WebServiceCollection
-    {
-    }
-
-    /// <summary>
-    /// Sign-in and upload through WebServiceClient, UAT and production, against the stand-in.
+        /// <summary>
+    /// Sign-in and upload through AppVantageIntegrator, UAT and production, against the stand-in.
     /// </summary>
-    [Collection("web service")]
+    [Collection(TestConfig.Collection)]
     public class WebServiceTests : IClassFixture<IngestionServiceFixture>
     {
         private readonly IngestionServiceFixture service;
@@ -94,39 +82,62 @@ namespace AppVantageIntegrator.Tests
             this.service = service;
         }
 
-        private static TXLife_Type NewBusinessSubmission()
+        private static string QuotePath(string name)
         {
-            OLI_LU_TRANS_TYPE_CODES transType = new OLI_LU_TRANS_TYPE_CODES();
-            transType.tc = "103";
-            Holding_Type holding = new Holding_Type();
-            holding.id = "Holding_1";
-            OLifE_Type olife = new OLifE_Type();
-            olife.Items = new object[] { holding };
-            TXLifeRequest_Type request = new TXLifeRequest_Type();
-            request.TransType = transType;
-            request.OLifE = olife;
-            TXLife_Type txLife = new TXLife_Type();
-            txLife.Items = new object[] { request };
-            return txLife;
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "quotes", name);
+        }
+
+        /// <summary>
+        /// An integrator holding the sample UL quote's TXLife, built by CreateAcordXml; the
+        /// dictionary goes in the field SetSymbolDictionary fills.
+        /// </summary>
+        private static Integrator Submission()
+        {
+            string report = Path.GetTempFileName();
+            File.WriteAllText(report, "%PDF-1.4 illustration");
+
+            Integrator integrator = new Integrator();
+            Assert.True(integrator.SetULQuote(ULQuoteStub.Load(QuotePath("ul.quote"))));
+            HostHandIn.SetSymbolDictionary(integrator, SymbolDictionaryStub.Load(QuotePath("ul.quote")));
+            integrator.SetReportFilePath(report);
+            integrator.SetSupplementFilePath(string.Empty);
+            integrator.SetGUID(Guid.NewGuid().ToString());
+            integrator.SetAdvisorCode("A1234");
+            integrator.SetLanguage("en");
+            Assert.True(integrator.CreateAcordXml());
+            return integrator;
         }
 
         [Theory]
         [InlineData("UAT")]
         [InlineData("production")]
-        public void ClientSignsInAndUploadsToTheService(string location)
+        public void SignInSucceedsAndAnEmptyPasswordGivesTheServiceCode(string location)
         {
             service.UseLocation(location);
-            WebServiceClient client = new WebServiceClient();
+            Integrator integrator = new Integrator();
 
-            WebServiceClient.SecurityToken token = client.GetSecurityToken("advisor", "secret", location);
-            Assert.Equal(0, token.errorCode);
-            Assert.Equal("1", client.UploadData(NewBusinessSubmission(), location, token.strValue).TransResult.ResultCode.tc);
+            Assert.Equal(0, integrator.SetSecurityToken("advisor", "secret"));
+            Assert.Equal(0, integrator.ErrorCode);
 
-            TXLifeResponse_Type refused = client.UploadData(NewBusinessSubmission(), location, "not-issued");
-            Assert.Equal("5", refused.TransResult.ResultCode.tc);
-            Assert.Equal(AexWSService.UnknownToken.ToString(), refused.TransResult.ResultInfo[0].ResultInfoCode.tc);
+            Assert.Equal(AexWSService.LoginRefused, integrator.SetSecurityToken("advisor", ""));
+        }
 
-            Assert.Equal(AexWSService.LoginRefused, client.GetSecurityToken("advisor", "", location).errorCode);
+        [Theory]
+        [InlineData("UAT")]
+        [InlineData("production")]
+        public void UploadSucceedsWithTheIssuedTokenAndFailsWithAnother(string location)
+        {
+            service.UseLocation(location);
+            Integrator integrator = Submission();
+
+            // not signed in yet: the empty token is not one the service issued
+            Assert.False(integrator.UploadData());
+            Assert.Equal("WS", integrator.ErrorType);
+            Assert.Equal(AexWSService.UnknownToken, integrator.ErrorCode);
+
+            Assert.Equal(0, integrator.SetSecurityToken("advisor", "secret"));
+            Assert.True(integrator.UploadData());
+            Assert.Equal(0, integrator.ErrorCode);
         }
     }
 }

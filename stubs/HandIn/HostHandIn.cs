@@ -10,36 +10,37 @@ using DATABASELib;
 using DICTIONARYLib;
 using TERMQUOTELib;
 using zaltara.Illustrations.AppVantageIntegratorNS;
+using Integrator = zaltara.Illustrations.AppVantageIntegratorNS.AppVantageIntegrator;
 
 namespace HostStubs
 {
     public static class HostHandIn
     {
-        public static void SetQuote(AppVantageIntegrator integrator, ITrmQuote hostQuote)
+        public static void SetQuote(Integrator integrator, ITrmQuote hostQuote)
         {
             SetField(integrator, "rcwQuote", hostQuote);
             SetField(integrator, "quote", new TermQuote(hostQuote));
         }
 
-        public static void SetQuote(AppVantageIntegrator integrator, ICIQuote hostQuote)
+        public static void SetQuote(Integrator integrator, ICIQuote hostQuote)
         {
             SetField(integrator, "rcwQuote", hostQuote);
             SetField(integrator, "quote", new CiQuote(hostQuote));
         }
 
-        public static void SetSymbolDictionary(AppVantageIntegrator integrator, ISymbolDictionary dictionary)
+        public static void SetSymbolDictionary(Integrator integrator, ISymbolDictionary dictionary)
         {
             SetField(integrator, "symbolDictionary", dictionary);
         }
 
-        public static void SetDatabase(AppVantageIntegrator integrator, IUseDatabase database)
+        public static void SetDatabase(Integrator integrator, IUseDatabase database)
         {
             SetField(integrator, "database", database);
         }
 
-        private static void SetField(AppVantageIntegrator integrator, string name, object value)
+        private static void SetField(Integrator integrator, string name, object value)
         {
-            typeof(AppVantageIntegrator).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(integrator, value);
+            typeof(Integrator).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(integrator, value);
         }
     }
 }

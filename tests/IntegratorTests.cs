@@ -3,11 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
-using CRITICALILLNESSQUOTELib;
-using DICTIONARYLib;
 using HostStubs;
-using TERMQUOTELib;
-using UNIVERSALLIFEQUOTELib;
 using Xunit;
 using Integrator = zaltara.Illustrations.AppVantageIntegratorNS.AppVantageIntegrator;
 
@@ -58,26 +54,7 @@ namespace AppVantageIntegrator.Tests
         {
             string quoteFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "quotes", product + ".quote");
             Integrator integrator = new Integrator();
-            QuoteFile store;
-            if (product == "ul")
-            {
-                ULQuoteStub quote = ULQuoteStub.Load(quoteFile);
-                Assert.True(integrator.SetULQuote(quote));
-                store = quote.Store;
-            }
-            else if (product == "ci")
-            {
-                CIQuoteStub quote = CIQuoteStub.Load(quoteFile);
-                HostHandIn.SetQuote(integrator, quote);
-                store = quote.Store;
-            }
-            else
-            {
-                TermQuoteStub quote = TermQuoteStub.Load(quoteFile);
-                HostHandIn.SetQuote(integrator, quote);
-                store = quote.Store;
-            }
-            HostHandIn.SetSymbolDictionary(integrator, new SymbolDictionaryStub(store));
+            Assert.True(HostHandIn.SetQuoteFile(integrator, product, quoteFile));
             integrator.SetReportFilePath(report);
             integrator.SetSupplementFilePath(supplementPath);
             integrator.SetGUID(guid);

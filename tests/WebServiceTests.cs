@@ -3,12 +3,9 @@ using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.ServiceModel.Configuration;
-using DICTIONARYLib;
 using HostStubs;
 using IngestionService;
-using UNIVERSALLIFEQUOTELib;
 using Xunit;
 using Integrator = zaltara.Illustrations.AppVantageIntegratorNS.AppVantageIntegrator;
 
@@ -88,8 +85,7 @@ namespace AppVantageIntegrator.Tests
         }
 
         /// <summary>
-        /// An integrator holding the sample UL quote's TXLife, built by CreateAcordXml; the
-        /// dictionary goes in the field SetSymbolDictionary fills.
+        /// An integrator holding the sample UL quote's TXLife, built by CreateAcordXml.
         /// </summary>
         private static Integrator Submission()
         {
@@ -97,8 +93,7 @@ namespace AppVantageIntegrator.Tests
             File.WriteAllText(report, "%PDF-1.4 illustration");
 
             Integrator integrator = new Integrator();
-            Assert.True(integrator.SetULQuote(ULQuoteStub.Load(QuotePath("ul.quote"))));
-            HostHandIn.SetSymbolDictionary(integrator, SymbolDictionaryStub.Load(QuotePath("ul.quote")));
+            Assert.True(HostHandIn.SetQuoteFile(integrator, "ul", QuotePath("ul.quote")));
             integrator.SetReportFilePath(report);
             integrator.SetSupplementFilePath(string.Empty);
             integrator.SetGUID(Guid.NewGuid().ToString());

@@ -1,11 +1,7 @@
 using System;
 using System.IO;
 using DATABASELib;
-using DICTIONARYLib;
 using HostStubs;
-using CRITICALILLNESSQUOTELib;
-using TERMQUOTELib;
-using UNIVERSALLIFEQUOTELib;
 using zaltara.Illustrations.AppVantageIntegratorNS;
 
 namespace ExampleHost
@@ -36,26 +32,9 @@ namespace ExampleHost
             IUseDatabase database = new SqliteDatabase(args[2], Path.Combine(baseDirectory, "schema.sql"));
             using (AppVantageIntegrator integrator = new AppVantageIntegrator())
             {
-                QuoteFile quoteFile;
+                bool quoteSet = HostHandIn.SetQuoteFile(integrator, product, args[1]);
                 if (product == "ul")
-                {
-                    ULQuoteStub quote = ULQuoteStub.Load(args[1]);
-                    quoteFile = quote.Store;
-                    Report(integrator, "SetULQuote", integrator.SetULQuote(quote));
-                }
-                else if (product == "ci")
-                {
-                    CIQuoteStub quote = CIQuoteStub.Load(args[1]);
-                    quoteFile = quote.Store;
-                    HostHandIn.SetQuote(integrator, quote);
-                }
-                else
-                {
-                    TermQuoteStub quote = TermQuoteStub.Load(args[1]);
-                    quoteFile = quote.Store;
-                    HostHandIn.SetQuote(integrator, quote);
-                }
-                HostHandIn.SetSymbolDictionary(integrator, new SymbolDictionaryStub(quoteFile));
+                    Report(integrator, "SetULQuote", quoteSet);
                 HostHandIn.SetDatabase(integrator, database);
 
                 integrator.SetReportFilePath(args[3]);

@@ -9,6 +9,7 @@ using CRITICALILLNESSQUOTELib;
 using DATABASELib;
 using DICTIONARYLib;
 using TERMQUOTELib;
+using UNIVERSALLIFEQUOTELib;
 using zaltara.Illustrations.AppVantageIntegratorNS;
 using Integrator = zaltara.Illustrations.AppVantageIntegratorNS.AppVantageIntegrator;
 
@@ -26,6 +27,37 @@ namespace HostStubs
         {
             SetField(integrator, "rcwQuote", hostQuote);
             SetField(integrator, "quote", new CiQuote(hostQuote));
+        }
+
+        /// <summary>
+        /// Loads a quote file as the host's quote of the product named (term, ul or ci) and hands it
+        /// in with the symbol dictionary over the same values; gives SetULQuote's result for a UL
+        /// quote, else true.
+        /// </summary>
+        public static bool SetQuoteFile(Integrator integrator, string product, string quoteFile)
+        {
+            bool isSet = true;
+            QuoteFile store;
+            if (product == "ul")
+            {
+                ULQuoteStub quote = ULQuoteStub.Load(quoteFile);
+                store = quote.Store;
+                isSet = integrator.SetULQuote(quote);
+            }
+            else if (product == "ci")
+            {
+                CIQuoteStub quote = CIQuoteStub.Load(quoteFile);
+                store = quote.Store;
+                SetQuote(integrator, quote);
+            }
+            else
+            {
+                TermQuoteStub quote = TermQuoteStub.Load(quoteFile);
+                store = quote.Store;
+                SetQuote(integrator, quote);
+            }
+            SetSymbolDictionary(integrator, new SymbolDictionaryStub(store));
+            return isSet;
         }
 
         public static void SetSymbolDictionary(Integrator integrator, ISymbolDictionary dictionary)

@@ -53,6 +53,8 @@ namespace AppVantageIntegrator.Tests
         private Integrator Integrator(string product, string supplementPath)
         {
             string quoteFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "quotes", product + ".quote");
+            // The host keeps its eApp\xml folder: make it before CreateAcordXml dumps into it.
+            DumpPath();
             Integrator integrator = new Integrator();
             Assert.True(HostHandIn.SetQuoteFile(integrator, product, quoteFile));
             integrator.SetReportFilePath(report);

@@ -465,9 +465,9 @@ namespace zaltara.Illustrations.AcordXml
                 lifeParticipantType[0] = lifeParticipant;
                 coverageType.LifeParticipant = lifeParticipantType;
 
-                // Each children's rider is written into the final slot of the array.
+                // The children's riders are written into the final slots of the array.
                 int iCoverageArrayLen = coverageArray.GetLength(0);
-                int iIndexToUseInTakingVal = iCoverageArrayLen - 1;
+                int iIndexToUseInTakingVal = iCoverageArrayLen - iChildrenRiders + iChilderCIRiderIndex;
                 coverageArray[iIndexToUseInTakingVal] = coverageType;
             }
         }
@@ -789,14 +789,14 @@ namespace zaltara.Illustrations.AcordXml
 
             if (covIndex == 0)
             {
-                int iOwnerArrayCounter = 0;
+                int iOwnerArrayCounter = -1;
                 for (int iOwerIndex = 0; iOwerIndex < m_quote.GetTotalOwners(); iOwerIndex++)
                 {
                     Owner owner = m_quote.GetOwner(iOwerIndex);
                     LifeParticipant_Type lifeParticipant = new LifeParticipant_Type();
-                    // This counter adds the running owner index rather than one. Owners whose
+                    // This counter advances by one for each owner. Owners whose
                     // party id does not contain "Owner" step it back by one.
-                    iOwnerArrayCounter += iOwerIndex;
+                    iOwnerArrayCounter++;
                     if (owner.partyID.Contains("Owner"))
                     {
                         lifeParticipant.PartyID = GetFormatedOwnerID(iOwnerArrayCounter+1);

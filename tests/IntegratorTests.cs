@@ -19,6 +19,7 @@ namespace AppVantageIntegrator.Tests
         private readonly string guid = Guid.NewGuid().ToString();
         private readonly string report = TempPdf();
         private readonly string supplement = TempPdf();
+        private readonly string changedQuote = Path.GetTempFileName();
 
         public void Dispose()
         {
@@ -31,6 +32,7 @@ namespace AppVantageIntegrator.Tests
             File.Delete(report);
             File.Delete(supplement);
             File.Delete(DumpPath());
+            File.Delete(changedQuote);
         }
 
         private static string TempPdf()
@@ -50,9 +52,15 @@ namespace AppVantageIntegrator.Tests
             return Path.Combine(folder, guid + ".xml");
         }
 
-        private Integrator Integrator(string product, string supplementPath)
+        /// <summary>
+        /// Hands in the product's sample quote, with lines in its own format (stubs/Host/QuoteFile.cs)
+        /// added after it; a later line replaces the value an earlier one gave.
+        /// </summary>
+        private Integrator Integrator(string product, string supplementPath, params string[] lines)
         {
             string quoteFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "quotes", product + ".quote");
+            File.WriteAllLines(changedQuote, File.ReadAllLines(quoteFile).Concat(lines));
+            quoteFile = changedQuote;
             // The host keeps its eApp\xml folder: make it before CreateAcordXml dumps into it.
             DumpPath();
             Integrator integrator = new Integrator();
@@ -95,6 +103,18 @@ namespace AppVantageIntegrator.Tests
             XmlNodeList attachments = xml.SelectNodes("//a:Holding/a:Attachment/a:AttachmentData", ns);
             Assert.Equal(2, attachments.Count);
             Assert.Equal("%PDF-1.4 placeholder", System.Text.Encoding.ASCII.GetString(Convert.FromBase64String(attachments[0].InnerText)));
+        }
+
+        [Fact]
+        public void ANameWithADoubleSpaceIsWritten()
+        {
+            Integrator integrator = Integrator("term", supplement,
+                "value Term_GetPayorWaiverName2ID - 0 - = \"Robert  J Brown\"");
+
+            Assert.True(integrator.CreateAcordXml());
+
+            XmlNamespaceManager ns;
+            Assert.NotNull(Dumped(out ns).SelectSingleNode("//a:Party/a:Person[a:FirstName='Robert']", ns));
         }
 
         [Fact]

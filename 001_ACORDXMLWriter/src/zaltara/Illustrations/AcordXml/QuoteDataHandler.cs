@@ -238,8 +238,8 @@ namespace zaltara.Illustrations.AcordXml
             if (nameParts.Length == 2) {
                 personName.last = nameParts[1];
             } else if (nameParts.Length > 2) {
-                // An empty part from a double space would make nameParts[1][0] throw.
-                if ((Char.IsLetter(nameParts[1][0]) && nameParts[1].Length == 1) ||
+                // An empty part from a double space is checked for length before nameParts[1][0] is read.
+                if ((nameParts[1].Length == 1 && Char.IsLetter(nameParts[1][0])) ||
                     ((nameParts[1].Length == 2 && Char.IsLetter(nameParts[1][0]) && nameParts[1][1] == '.'))) {
                     // 2nd section assumed to be a middle name or initial, because it's just 1 character OR 
                     // if it's a letter along with a dot, assumed it's a middle initial with period

@@ -282,14 +282,14 @@ namespace AppVantageIntegrator.Tests
 
             Quote.Insured[] insureds = quote.GetInsuredsCollection().ToArray();
             Assert.Equal(new[] { "John A. Smith", "Mary Smith", "Mary Smith", "Paul Jones" }, insureds.Select(i => i.name));
-            // a CI rider row is rebased to its own index before its role and party are set
-            Assert.Equal(new[] { 1, 6, 2, 6 }, insureds.Select(i => (int)i.roleCode));
+            // a second base coverage's life is its primary insured; a CI rider row's life is a rider insured
+            Assert.Equal(new[] { 1, 6, 1, 2 }, insureds.Select(i => (int)i.roleCode));
             Assert.Equal(john.sysKey, insureds[0].sysKey);
             Assert.Equal(mary.sysKey, insureds[1].sysKey);
             // the matched owner's key goes back to the host
             Assert.Equal(john.sysKey, stub.Store.Get(Id("GetClientSysKeyID"), -1, 0, 0));
             Quote.Insured paul = insureds[3];
-            Assert.Equal("Insured_00", paul.partyID);
+            Assert.Equal("Insured_20", paul.partyID);
             Assert.Equal("CL-200", paul.sysKey);
             Assert.Equal(new[] { 1, 1, 4, 1 }, new[] { (int)paul.issueGender, paul.tobaccoPremiumBasis, paul.uwClass, paul.smokerStat });
             Assert.Equal(new[] { 2, 2, 1, 3 }, new[] { (int)insureds[1].issueGender, insureds[1].tobaccoPremiumBasis, insureds[1].uwClass, insureds[1].smokerStat });
@@ -301,6 +301,10 @@ namespace AppVantageIntegrator.Tests
             Assert.Equal("PW-2", payors[1].sysKey);
             Assert.Equal(new[] { 2, 1 }, payors.Select(p => (int)p.issueGender));
             Assert.Equal(new[] { "Payor_1", "Payor_2" }, payors.Select(p => p.partyID));
+
+            // a later client whose birth date does not parse has none, not the client's before
+            Set(stub.Store, "ClientGrid_GetClientDOBID", "-", 0, 1, "");
+            Assert.Equal(0, new TermQuote(stub).GetInsuredsCollection()[1].dob);
 
             // a corporate quote has one owner, by its corporate name; one payor life lists one payor
             Set(stub.Store, "Term_GetCorporateCtrlID", "-", -1, -1, true);

@@ -1114,7 +1114,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             }
 
             // The insured struct is reused for every client, so fields set in one pass and not set
-            // in the next carry over, such as dob when a later date fails to parse.
+            // in the next carry over.
             insured.isRider = false;
             insured.isInsuredAndRider = false;
                         
@@ -1212,7 +1212,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 {
                     // A new party ID joins the coverage and client indexes with no separator, so
                     // coverage 1 client 12 and coverage 11 client 2 both give Insured_112.
-                    insured.partyID = "Insured_" + Convert.ToString(covIndex) + Convert.ToString(clientIndex);
+                    insured.partyID = "Insured_" + Convert.ToString(insured.covIndex) + Convert.ToString(clientIndex);
                 }
                 // Look to match adult insureds to owners.
 				if (IsAdult(Convert.ToInt16(clientAge)))
@@ -1238,6 +1238,10 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 {
                     insured.dob = parsedDate.ToOADate();
                 }
+                else
+                {
+                    insured.dob = default(Insured).dob;
+                }
                 
                 insured.issueAge = Convert.ToInt16(clientAge);
                 insured.tobaccoPremiumBasis = acordTobaccoPremiumBasis;
@@ -1245,7 +1249,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 insured.smokerStat = smokerStat;
 
                 // Assign role code
-                if (covIndex == 0)
+                if (!isRider)
                 {
 					//the first insured on the main coverage
 					if (clientIndex == 0 && !isRider)

@@ -67,10 +67,9 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             {
                 originalPlanType = (short)GetCiRiderPlanType(covIndex);
             }
-            // This runs a second time on an index that may already be local, so it can give a
-            // different answer from isRider above. The result picks the rider or base
-            // coverage-type control in GetCoverageTypeEx.
-            bool isJointCoverage = IsRiderCoverage(ref covIndex);
+            // The rider result from above picks the rider or base coverage-type control in
+            // GetCoverageTypeEx.
+            bool isJointCoverage = isRider;
             short coverageType = (short)GetCoverageTypeEx(covIndex,isJointCoverage);
             string productCode = "";
             lifeObjects.GetCoverageCode(planType, deathBenefitType, originalPlanType, coiType, isRider, isCiRider, (short)covIndex, coverageType, ref productCode);
@@ -1641,8 +1640,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             object totalValue;
             quote.GetValue(_quoteID, totalClientsCtrlID, coverageCtrlID, (short)covIndex, -1, out totalValue);
             // Makes one Insured per client on the coverage. The same struct variable is filled and
-            // added each pass, and anything not reassigned, such as dob, carries over from the
-            // previous client.
+            // added each pass, and anything not reassigned carries over from the previous client.
             for (short clientIndex = 0; clientIndex < Convert.ToInt16(totalValue); clientIndex++)
             {
 
@@ -1769,6 +1767,10 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 {
                     insured.dob = dt.ToOADate();
                 }
+                else
+                {
+                    insured.dob = default(Quote.Insured).dob;
+                }
                 insured.issueAge = Convert.ToInt16(ageValue);
                 insured.tobaccoPremiumBasis = insTobaccoPremiumClass;
                 insured.uwClass = Convert.ToInt16(insUWClass);
@@ -1777,7 +1779,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 // same way as base coverage 0.
                 if (covIndex == 0)
                 {
-                    if (!isJointLife || !isJointCiLife)
+                    if (!isJointLife && !isJointCiLife)
                     {
                         if (clientIndex == 0)
                         {

@@ -343,7 +343,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 object numFields = 0;
 
                 // The first index of GetValue is the column and the second is the row.
-                m_database.GetData(2, strSQL, ref objQueryResults, ref numRecords, ref numFields);
+                m_database.GetData(Constants.QUOTES_DATABASE, strSQL, ref objQueryResults, ref numRecords, ref numFields);
                 int iRecords = Convert.ToInt32(numRecords);
                 Array theNetArray = (Array)objQueryResults;
 
@@ -413,7 +413,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     int totalNewPayors = GetNumberOfNewPayors();
                     int totalExistingPayors = GetNumberOfExistingPayors();
 
-                    if (totalNewPayors == totalExistingPayors && IsOneOfPayorsAlsoOwner() && !IsThisPayorOsloOwner(payor.partyID))
+                    if (totalNewPayors == totalExistingPayors && IsOneOfPayorsAlsoOwner() && !IsThisPayorAlsoOwner(payor.partyID))
                     {
                         return true;
                     }
@@ -540,7 +540,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 {
                     Quote.PayorWaiver payor = (Quote.PayorWaiver)objNewClient;
 
-                    if (totalNewPayors == totalExistingPayors && IsOneOfPayorsAlsoOwner() && IsThisPayorOsloOwner(payor.partyID))
+                    if (totalNewPayors == totalExistingPayors && IsOneOfPayorsAlsoOwner() && IsThisPayorAlsoOwner(payor.partyID))
                     {
                         return true;
                     }
@@ -581,9 +581,9 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             {
                 object objNewClient = newClientsArrayList[0];
                 string quoteSysKey = this.GetQuoteClientSysKey(objNewClient);
-                int newClientsWithTheSameSysKey = this.GetNumberOfExistingClientsWithSysKey(quoteSysKey);
+                int existingClientsWithTheSameSysKey = this.GetNumberOfExistingClientsWithSysKey(quoteSysKey);
 
-                if (newClientsWithTheSameSysKey != newClientsArrayList.Count)
+                if (existingClientsWithTheSameSysKey != newClientsArrayList.Count)
                     bRetVal = false;
             }
 
@@ -750,11 +750,11 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     else if (clientObject.strSysKey == sysKey && clientObject.strCovSysKey == covSysKey)
                     {
                         // in case the same owner or insured name exist but in a different coverage.
-                        int iTotalNewSubmittedInsuredClientsWithSysKey = this.GetNumberOfExistingInsuredClientsWithSysKey(sysKey);
+                        int iTotalExistingInsuredClientsWithSysKey = this.GetNumberOfExistingInsuredClientsWithSysKey(sysKey);
                         int iTotalInsuredClients = this.GetNumberInsuredClientsWithSysKey(sysKey);
                         // Example: the quote has 2 insureds with key K but only 1 stored insured
                         // row has K, so one of them needs its own key.
-                        if (iTotalInsuredClients > iTotalNewSubmittedInsuredClientsWithSysKey)
+                        if (iTotalInsuredClients > iTotalExistingInsuredClientsWithSysKey)
                         {
                             string oldSysKeyOfClientFromQuote = GetQuoteClientSysKey(client);
                             ClientObjToUpdate updateObj;
@@ -1330,7 +1330,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         /// </summary>
         /// <param name="partyID">partyID -- Payor ID</param>
         /// <returns></returns>
-        private bool IsThisPayorOsloOwner(string partyID)
+        private bool IsThisPayorAlsoOwner(string partyID)
         {
             bool bRetVal = true;
             for (int i = 0; i < submittedClientsArrayList.Count; i++)
@@ -1488,10 +1488,10 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             {
                 object obj = resubmission[i];
 
-                string missingSysKey = string.Empty;
+                string storedSysKey = string.Empty;
                 ClientObject currentObj = new ClientObject();
-                // missingSysKey is "" at this point. It is filled only when a stored row matches.
-                currentObj.strSysKey = missingSysKey;
+                // storedSysKey is "" at this point. It is filled only when a stored row matches.
+                currentObj.strSysKey = storedSysKey;
                 currentObj.strID = string.Empty;
                 if (obj is Quote.Owner)
                 {
@@ -1522,7 +1522,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     if (string.Compare(currentObj.strName, storedObj.strName, true) == 0
                         && currentObj.strGroup == storedObj.strGroup)
                     {
-                        missingSysKey = storedObj.strSysKey;
+                        storedSysKey = storedObj.strSysKey;
                         bMatch = true;
                         break;
                     }
@@ -1533,19 +1533,19 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     if (obj is Quote.Owner)
                     {
                         Quote.Owner owner = (Quote.Owner)obj;
-                        owner.sysKey = missingSysKey;
+                        owner.sysKey = storedSysKey;
                         resubmission[i] = owner;
                     }
                     else if (obj is Quote.Insured)
                     {
                         Quote.Insured insured = (Quote.Insured)obj;
-                        insured.sysKey = missingSysKey;
+                        insured.sysKey = storedSysKey;
                         resubmission[i] = insured;
                     }
                     else if (obj is Quote.PayorWaiver)
                     {
                         Quote.PayorWaiver payor = (Quote.PayorWaiver)obj;
-                        payor.sysKey = missingSysKey;
+                        payor.sysKey = storedSysKey;
                         resubmission[i] = payor;
                     }
                 }
@@ -1672,28 +1672,28 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 ListViewItem removedItem = (ListViewItem)removedMatchedClientsArrayList[i];
                 // The pair text is "new <-> existing", so element 0 is the new client's name.
                 string[] strWords = System.Text.RegularExpressions.Regex.Split(item.Text, this.strSeparator);
-                string existingClientName = strWords[0];
-                if (existingClientName.Trim() == removedItem.Text.Trim())
+                string newClientName = strWords[0];
+                if (newClientName.Trim() == removedItem.Text.Trim())
                 {
                     MatchedClientObject obj = (MatchedClientObject)item.Tag;
 
                     object newClientObj = obj.newClientObj;
 
                     item.Tag = newClientObj;
-                    item.Text = existingClientName;
+                    item.Text = newClientName;
                     if (newClientObj is Quote.Owner)
                     {
-                        item.Group = this.listViewNewSubmittedClients.Groups[0];
+                        item.Group = this.listViewNewSubmittedClients.Groups[(int)ClientType.Owner];
                         item.ImageIndex = (int)ClientType.Owner;
                     }
                     else if (newClientObj is Quote.Insured)
                     {
-                        item.Group = this.listViewNewSubmittedClients.Groups[1];
+                        item.Group = this.listViewNewSubmittedClients.Groups[(int)ClientType.Insured];
                         item.ImageIndex = (int)ClientType.Insured;
                     }
                     else if (newClientObj is Quote.PayorWaiver)
                     {
-                        item.Group = this.listViewNewSubmittedClients.Groups[2];
+                        item.Group = this.listViewNewSubmittedClients.Groups[(int)ClientType.Payor];
                         item.ImageIndex = (int)ClientType.Payor;
                     }
                     // The item is unchecked so that re-adding it does not start a new pairing
@@ -1928,7 +1928,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 object numRecords = 0;
                 object numFields = 0;
 
-                m_database.GetData(2, strSQL, ref objQueryResults, ref numRecords, ref numFields);
+                m_database.GetData(Constants.QUOTES_DATABASE, strSQL, ref objQueryResults, ref numRecords, ref numFields);
                 int iRecords = Convert.ToInt32(numRecords);
                 if (iRecords > 0)
                 {
@@ -1958,7 +1958,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             {
                 const string strRemoveExistingRecords = "DELETE FROM EAPPSubmission WHERE Unique_id = '{0}'";
                 string strRemoveSQL = String.Format(strRemoveExistingRecords, EscapeSqlValue(m_guid));
-                m_database.SetData(2, strRemoveSQL);
+                m_database.SetData(Constants.QUOTES_DATABASE, strRemoveSQL);
 
                 for (int i = 0; i < iTotalClients; ++i)
                 {
@@ -2016,7 +2016,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     object numRecords = 0;
                     object numFields = 0;
 
-                    m_database.GetData(2, strSQL, ref objQueryResults, ref numRecords, ref numFields);
+                    m_database.GetData(Constants.QUOTES_DATABASE, strSQL, ref objQueryResults, ref numRecords, ref numFields);
                     int iRecords = Convert.ToInt32(numRecords);
                     if (iRecords == 0)
                     {
@@ -2026,7 +2026,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                         string strSQLInsert = string.Format(strSQLstatement1,
                             EscapeSqlValue(m_guid), EscapeSqlValue(strFullName), EscapeSqlValue(strGroup), EscapeSqlValue(strParty_id), EscapeSqlValue(strSysKey), EscapeSqlValue(strCovSysKey));
 
-                        m_database.SetData(2, strSQLInsert);
+                        m_database.SetData(Constants.QUOTES_DATABASE, strSQLInsert);
                     }
                 }
                 // The final sysKeys are pushed back into the quote's insured collection.
@@ -2161,7 +2161,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     object numRecords = 0;
                     object numFields = 0;
 
-                    m_database.GetData(2, strClientTablesSQL, ref objQueryResults, ref numRecords, ref numFields);
+                    m_database.GetData(Constants.QUOTES_DATABASE, strClientTablesSQL, ref objQueryResults, ref numRecords, ref numFields);
                     int iRecords = Convert.ToInt32(numRecords);
 
                     if (iRecords > 0)
@@ -2188,7 +2188,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                         else
                             strUpdateSQL = string.Format("UPDATE ULCoverageClient SET SysKey = '{0}' WHERE SysKey = '{1}'", EscapeSqlValue(newSysKey), EscapeSqlValue(oldSysKeyOfClientFromQuote));
 
-                        m_database.SetData(2, strUpdateSQL);
+                        m_database.SetData(Constants.QUOTES_DATABASE, strUpdateSQL);
                     }
                 }
                 else
@@ -2222,7 +2222,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     object numRecords = 0;
                     object numFields = 0;
 
-                    m_database.GetData(2, strClientTablesSQL, ref objQueryResults, ref numRecords, ref numFields);
+                    m_database.GetData(Constants.QUOTES_DATABASE, strClientTablesSQL, ref objQueryResults, ref numRecords, ref numFields);
                     int iRecords = Convert.ToInt32(numRecords);
 
                     if (iRecords > 0)
@@ -2249,7 +2249,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                         else
                             strUpdateSQL = string.Format("UPDATE TraditionalCovClient SET SysKey = '{0}' WHERE SysKey = '{1}'", EscapeSqlValue(newSysKey), EscapeSqlValue(oldSysKeyOfClientFromQuote));
 
-                        m_database.SetData(2, strUpdateSQL);
+                        m_database.SetData(Constants.QUOTES_DATABASE, strUpdateSQL);
                     }
                 }
             }

@@ -23,9 +23,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         /// </summary>
         public string BuildAcordXml( TXLife_Type txLifeType)
         {
-            string res = m_acordXmlWriter.GenerateAcordXml( txLifeType);
-            
-            return res;
+            return m_acordXmlWriter.GenerateAcordXml( txLifeType);
         }
     }
 }

@@ -73,7 +73,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             catch (Exception ex)
             {
                 ErrorCode = 1;
-                ErrorType = "A";
+                ErrorType = Constants.ErrorTypeSystem;
                 isResSet = false;
                 LogException(ex);
             }
@@ -101,7 +101,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             catch (Exception ex)
             {
                 ErrorCode = 1;
-                ErrorType = "A";
+                ErrorType = Constants.ErrorTypeSystem;
                 isResSet = false;
                 LogException(ex);
             }
@@ -185,14 +185,14 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             catch (CustomXmlException ex)
             {
                 ErrorCode = ex.ErrorCode;
-                ErrorType = "A";
+                ErrorType = Constants.ErrorTypeSystem;
                 isSuccess = false;
                 LogException(ex);
             }
             catch (Exception ex)
             {
                 ErrorCode = 2;
-                ErrorType = "A";
+                ErrorType = Constants.ErrorTypeSystem;
                 isSuccess = false;
                 LogException(ex);
             }
@@ -282,22 +282,21 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 if (string.Compare("1", resultCode, true) != 0)
                 {
                     ErrorCode = Convert.ToInt32(txLifeResponse.TransResult.ResultInfo[0].ResultInfoCode.tc, 10);
-                    ErrorType = "WS";
+                    ErrorType = Constants.ErrorTypeWebService;
                     isDone = false;
                 }
             }
             catch (CustomXmlException ex)
             {
                 ErrorCode = ex.ErrorCode;
-                ErrorType = "A";
+                ErrorType = Constants.ErrorTypeSystem;
                 isDone = false;
                 LogException(ex);
             }
             catch (Exception ex)
             {
                 ErrorCode = 3;
-                ErrorType = "A";
-                string errorReport = ex.Message;
+                ErrorType = Constants.ErrorTypeSystem;
                 isDone = false;
                 LogException(ex);
             }
@@ -325,7 +324,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             catch (Exception ex)
             {
                 ErrorCode = 3;
-                ErrorType = "A";
+                ErrorType = Constants.ErrorTypeSystem;
                 LogException(ex);
                 // Rethrowing with "throw ex" resets the stack trace seen by the caller.
                 throw ex;
@@ -380,7 +379,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         private string GetSubmissionFilePath()
         {
             string filePath = string.Empty;
-            string baseRelativeFilePath = @"eApp\Submission";
+            string baseRelativeFilePath = Constants.SubmissionDirectory;
             string baseDirectory = AppDomain.CurrentDomain.BaseDirectory;
             baseRelativeFilePath = baseDirectory + baseRelativeFilePath;
             filePath = baseRelativeFilePath + @"\" + _guid + ".xml";
@@ -389,9 +388,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 
         private string GetSubmissionBackupFilePath()
         {
-            string backupFilePath = string.Empty;
-            backupFilePath = GetSubmissionFilePath() + ".tmp";
-            return backupFilePath;
+            return GetSubmissionFilePath() + ".tmp";
         }
 
         private bool disposed;
@@ -460,7 +457,6 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             catch (Exception ex)
             {
                 isXmlValid = false;
-                string errString = ex.Message;
             }
 
             return isXmlValid;

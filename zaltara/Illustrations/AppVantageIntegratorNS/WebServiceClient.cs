@@ -27,9 +27,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 
 
 			/// Call web services.
-			TXLifeResponse_Type txLifeResponse = ws.CallWebService(txLife, token);
-
-			return txLifeResponse;
+			return ws.CallWebService(txLife, token);
 		}
 
 
@@ -42,12 +40,12 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 			/// Call web services.
 			ws.ProcessSecurityToken(userName, password);
 
-			SecurityToken strSecurityToken = new SecurityToken();
+			SecurityToken securityToken = new SecurityToken();
 			// The token is copied as returned; callers must check errorCode before using it.
-			strSecurityToken.strValue = ws.token;
-			strSecurityToken.errorCode = ws.errorCode;
+			securityToken.strValue = ws.token;
+			securityToken.errorCode = ws.errorCode;
 
-			return strSecurityToken;
+			return securityToken;
 		}
 
 		/// <summary>

@@ -31,7 +31,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 
 			// Only the first item is returned: null if it is not a TXLifeResponse_Type, an
 			// exception if Items is empty or null.
-			return ((object[])txLife.Items)[0] as TXLifeResponse_Type;
+			return txLife.Items[0] as TXLifeResponse_Type;
 		}
 
 		public override void ProcessSecurityToken(string userName, string password)

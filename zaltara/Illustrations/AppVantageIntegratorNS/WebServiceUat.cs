@@ -32,7 +32,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 
 			// Only the first item is returned: null if it is not a TXLifeResponse_Type, an
 			// exception if Items is empty or null.
-			return ((object[])txLife.Items)[0] as TXLifeResponse_Type;
+			return txLife.Items[0] as TXLifeResponse_Type;
 		}
 		
 		/// <summary>

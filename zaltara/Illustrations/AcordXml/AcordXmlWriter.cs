@@ -17,12 +17,9 @@ namespace zaltara.Illustrations.AcordXml
     {
         public string GenerateAcordXml(TXLife_Type txLifeType)
         {
-            string strAcordXml;
-
             // Serialization errors do not throw. The caller receives the exception message in
             // place of the XML.
-            strAcordXml = BuildTXLifeNode(txLifeType);
-            return strAcordXml;
+            return BuildTXLifeNode(txLifeType);
         }
 
         private string ToXML(Object objToSerialize)
@@ -34,8 +31,7 @@ namespace zaltara.Illustrations.AcordXml
                 StringWriter tw = new StringWriter(str);
                 s = new XmlSerializer(objToSerialize.GetType());
                 s.Serialize(tw, objToSerialize);
-                String strToReturn = tw.ToString();
-                return strToReturn;
+                return tw.ToString();
             }
             catch (Exception e)
             {
@@ -52,8 +48,7 @@ namespace zaltara.Illustrations.AcordXml
             txLifeType.Version = "2.22.00";
             BuildTXLifeRequestNode(txLifeType);
 
-            string strAcordXml = ToXML(txLifeType);
-            return strAcordXml;
+            return ToXML(txLifeType);
         }
 
         private void BuildTXLifeRequestNode(TXLife_Type txLifeType)
@@ -135,11 +130,11 @@ namespace zaltara.Illustrations.AcordXml
             m_quote.CalculateQuote(out category, (short)0);
 
             String paymentModeDescr;
-            int paymentModeCode;
+            int paymentMethodCode;
             String paymentMethodDescr;
 
             // The payment mode is kept in a field because the allocation arrangement reuses it.
-            m_paymentMode = m_quote.GetPaymentModeEx(out paymentModeDescr, out paymentModeCode, out paymentMethodDescr);
+            m_paymentMode = m_quote.GetPaymentModeEx(out paymentModeDescr, out paymentMethodCode, out paymentMethodDescr);
 
             Policy_Type policyType = new Policy_Type();
 
@@ -168,7 +163,7 @@ namespace zaltara.Illustrations.AcordXml
             policyType.PaymentAmt = new decimal(premAmount);
 
             OLI_LU_PAYMETHOD oliPayMethod = new OLI_LU_PAYMETHOD();
-            oliPayMethod.tc = "" + paymentModeCode;
+            oliPayMethod.tc = "" + paymentMethodCode;
             oliPayMethod.Value = paymentMethodDescr;
             policyType.PaymentMethod = oliPayMethod;
 
@@ -298,9 +293,9 @@ namespace zaltara.Illustrations.AcordXml
                     oliLUCovIndCode.tc = m_quote.GetCovIndicatorCode(iIndex);
                     coverageType.IndicatorCode = oliLUCovIndCode;
 
-                    OLI_LU_LIVESTYPE oliLUCovDthBeType = new OLI_LU_LIVESTYPE();
-                    oliLUCovDthBeType.tc = m_quote.GetCovLivesType(iIndex);
-                    coverageType.LivesType = oliLUCovDthBeType;
+                    OLI_LU_LIVESTYPE oliLUCovLivesType = new OLI_LU_LIVESTYPE();
+                    oliLUCovLivesType.tc = m_quote.GetCovLivesType(iIndex);
+                    coverageType.LivesType = oliLUCovLivesType;
 
                     OLI_LU_DTHBENETYPE oliLUCovDeathBenefitType = new OLI_LU_DTHBENETYPE();
                     oliLUCovDeathBenefitType.tc = m_quote.GetDeathBenefitOptionType();
@@ -373,9 +368,9 @@ namespace zaltara.Illustrations.AcordXml
                         // becomes "1" and 1 becomes "2".
                         if (iSingleIssueGender == 0 || iSingleIssueGender == 1)
                         {
-                            OLI_LU_GENDER oliLUJntIssueAge = new OLI_LU_GENDER();
-                            oliLUJntIssueAge.tc = "" + (iSingleIssueGender + 1);
-                            coverageType.IssueGender = oliLUJntIssueAge;
+                            OLI_LU_GENDER oliLUIssueGender = new OLI_LU_GENDER();
+                            oliLUIssueGender.tc = "" + (iSingleIssueGender + 1);
+                            coverageType.IssueGender = oliLUIssueGender;
 
                         }
                     }
@@ -441,9 +436,9 @@ namespace zaltara.Illustrations.AcordXml
                 oliLUCovIndCode.tc = "2";
                 coverageType.IndicatorCode = oliLUCovIndCode;
 
-                OLI_LU_LIVESTYPE oliLUCovDthBeType = new OLI_LU_LIVESTYPE();
-                oliLUCovDthBeType.tc = "0";
-                coverageType.LivesType = oliLUCovDthBeType;
+                OLI_LU_LIVESTYPE oliLUCovLivesType = new OLI_LU_LIVESTYPE();
+                oliLUCovLivesType.tc = "0";
+                coverageType.LivesType = oliLUCovLivesType;
 
 
                 double coverageFaceAmount = optionalBenefits.amount;
@@ -505,9 +500,9 @@ namespace zaltara.Illustrations.AcordXml
                     oliLUCovIndCode.tc = "2"; // Rider
                     coverageType.IndicatorCode = oliLUCovIndCode;
 
-                    OLI_LU_LIVESTYPE oliLUCovDthBeType = new OLI_LU_LIVESTYPE();
-                    oliLUCovDthBeType.tc = "1"; //Primary
-                    coverageType.LivesType = oliLUCovDthBeType;
+                    OLI_LU_LIVESTYPE oliLUCovLivesType = new OLI_LU_LIVESTYPE();
+                    oliLUCovLivesType.tc = "1"; //Primary
+                    coverageType.LivesType = oliLUCovLivesType;
 
                     OLI_LU_DTHBENETYPE oliLUCovDeathBenefitType = new OLI_LU_DTHBENETYPE();
                     oliLUCovDeathBenefitType.tc = m_quote.GetDeathBenefitOptionType();
@@ -551,10 +546,10 @@ namespace zaltara.Illustrations.AcordXml
                     // payor-waiver coverage.
                     if (iPayorIndex < iPayorWaivers)
                     {
-                        OLI_LU_GENDER oliLUJntIssueAge = new OLI_LU_GENDER();
+                        OLI_LU_GENDER oliLUIssueGender = new OLI_LU_GENDER();
                         int iValue = payorWaivers[iPayorIndex].issueGender;
-                        oliLUJntIssueAge.tc = "" + iValue;
-                        lifeParticipant.IssueGender = oliLUJntIssueAge;
+                        oliLUIssueGender.tc = "" + iValue;
+                        lifeParticipant.IssueGender = oliLUIssueGender;
 
                     }
 
@@ -716,20 +711,20 @@ namespace zaltara.Illustrations.AcordXml
                     iInsuredGender = (short)(iSingleIssueGender + 1);
                 }
 
-                OLI_LU_GENDER oliLUJntIssueAge = new OLI_LU_GENDER();
-                oliLUJntIssueAge.tc = "" + iInsuredGender;
-                lifeParticipant.IssueGender = oliLUJntIssueAge;
+                OLI_LU_GENDER oliLUIssueGender = new OLI_LU_GENDER();
+                oliLUIssueGender.tc = "" + iInsuredGender;
+                lifeParticipant.IssueGender = oliLUIssueGender;
 
                 double tempFlatExtraDuration = this.GetTempFlatExtraDuration(covIndex, iInsuredIndex);
 
-                decimal permTableRating;
+                decimal permFlatExtraAmt;
                 // A duration of exactly 100 is treated as a permanent flat extra. Only a duration
                 // strictly between 0 and 100 produces a temporary flat extra further down.
                 if (tempFlatExtraDuration == 100)
                 {
-                    permTableRating = new decimal(m_quote.GetTempFlatExtraAmount(covIndex, iInsuredIndex));
+                    permFlatExtraAmt = new decimal(m_quote.GetTempFlatExtraAmount(covIndex, iInsuredIndex));
                     lifeParticipant.PermFlatExtraAmtSpecified = true;
-                    lifeParticipant.PermFlatExtraAmt = permTableRating;
+                    lifeParticipant.PermFlatExtraAmt = permFlatExtraAmt;
                 }
 
                 string tobaccoPremiumBasisCode = "";
@@ -990,7 +985,7 @@ namespace zaltara.Illustrations.AcordXml
             SubAccount_Type[] subAcctArr = new SubAccount_Type[iSubAcctCount];
             for (int iIndex = 0; iIndex < iSubAcctCount; iIndex++)
             {
-                int iFundIndex = (int) m_quote.GetPremiumAllocationFund ((short)iIndex);
+                int iFundIndex = m_quote.GetPremiumAllocationFund ((short)iIndex);
                 SubAccount_Type subAcct = new SubAccount_Type();
                 // Sub-account ids are numbered from 1 and are referenced by the arrangement
                 // destinations and source.
@@ -1118,7 +1113,7 @@ namespace zaltara.Illustrations.AcordXml
 
         private ArrayList BuildArrangementAllocationInNode()
         {
-            ArrayList partyList = new ArrayList();
+            ArrayList arrangementList = new ArrayList();
             Arrangement_Type arrangement = new Arrangement_Type();
             arrangement.id = "Arrangement_Allocation_In";
 
@@ -1155,13 +1150,13 @@ namespace zaltara.Illustrations.AcordXml
             
             arrangement.ArrDestination = destinations;
 
-            partyList.Add(arrangement);
-            return partyList;
+            arrangementList.Add(arrangement);
+            return arrangementList;
         }
 
         private ArrayList BuildArrangementMonthlyDeductionOutNode()
         {
-            ArrayList partyList = new ArrayList();
+            ArrayList arrangementList = new ArrayList();
             Arrangement_Type arrangement = new Arrangement_Type();
             arrangement.id = "Arrangement_Monthly_Deduction_Out";
             
@@ -1194,8 +1189,8 @@ namespace zaltara.Illustrations.AcordXml
             sources[0] = arrSource;
             arrangement.ArrSource = sources;
 
-            partyList.Add(arrangement);
-            return partyList;
+            arrangementList.Add(arrangement);
+            return arrangementList;
         }
 
         private ArrayList BuildPartyNodes()
@@ -1303,7 +1298,7 @@ namespace zaltara.Illustrations.AcordXml
             List<PayorWaiver> payorWaivers = m_quote.GetPayorWaivers();
             for (int iPayorIndex = 0; iPayorIndex < payorWaivers.Count; iPayorIndex++)
             {
-                PayorWaiver payor = (PayorWaiver)payorWaivers[iPayorIndex];
+                PayorWaiver payor = payorWaivers[iPayorIndex];
 
                 String sSysKey = this.GetSysKey(payor.partyID);
                 Party_Type partyType = new Party_Type();
@@ -1418,10 +1413,10 @@ namespace zaltara.Illustrations.AcordXml
             }
         }
 
-        private void BuildOrganizationNode(Party_Type partyTypeAgent)
+        private void BuildOrganizationNode(Party_Type partyType)
         {
-            Organization_Type orgTypeAgent = new Organization_Type();
-            partyTypeAgent.Item = orgTypeAgent;
+            Organization_Type orgType = new Organization_Type();
+            partyType.Item = orgType;
         }
 
         private void BuildProducerNode(Party_Type partyTypeAgent)
@@ -1474,7 +1469,7 @@ namespace zaltara.Illustrations.AcordXml
             {
                 // The name is read from the quote at personIndex, not from the object that was
                 // passed in.
-                Insured insured = (Insured)m_quote.GetInsured(personIndex);
+                Insured insured = m_quote.GetInsured(personIndex);
                 string sFirstName, sLastName;
                 sFirstName = insured.firstName;
                 sLastName = insured.lastName;
@@ -1491,7 +1486,7 @@ namespace zaltara.Illustrations.AcordXml
             }
             else if (person is PayorWaiver)
             {
-                PayorWaiver payor = (PayorWaiver)m_quote.GetPayor(personIndex);
+                PayorWaiver payor = m_quote.GetPayor(personIndex);
                 string sFirstName, sLastName;
                 sFirstName = payor.firstName;
                 sLastName = payor.lastName;
@@ -1572,7 +1567,7 @@ namespace zaltara.Illustrations.AcordXml
 
         private ArrayList BuildRelationNodes()
         {
-            ArrayList partyList = new ArrayList();
+            ArrayList relationList = new ArrayList();
             int iOwners = m_quote.GetTotalOwners();
             for (int iOwnerIndex = 0; iOwnerIndex < iOwners; iOwnerIndex++)
             {
@@ -1600,9 +1595,9 @@ namespace zaltara.Illustrations.AcordXml
             oliInsuranceRelationship.tc = "8";
             relationType.RelationRoleCode = oliInsuranceRelationship;
 
-            partyList.Add(relationType);
+            relationList.Add(relationType);
             }
-            return partyList;
+            return relationList;
         }
     }
 }

@@ -108,7 +108,7 @@ namespace zaltara.Illustrations.AcordXml
 			List<Quote.Insured> coverageInsureds = m_quote.GetInsureds(covIndex);
 			if (coverageInsureds.Count>0)
 			{				
-				Quote.Insured coverageInsured = (Quote.Insured)coverageInsureds[0];
+				Quote.Insured coverageInsured = coverageInsureds[0];
 				strSmokingClass = Convert.ToString(coverageInsured.tobaccoPremiumBasis);
 			}
 			return strSmokingClass;
@@ -121,7 +121,7 @@ namespace zaltara.Illustrations.AcordXml
 			List<Quote.Insured> coverageInsureds = m_quote.GetInsureds(covIndex);
 			if (coverageInsureds.Count > 0)
 			{
-				Quote.Insured coverageInsured = (Quote.Insured)coverageInsureds[0];
+				Quote.Insured coverageInsured = coverageInsureds[0];
 				strGender = Convert.ToString(coverageInsured.issueGender);
 
 			}
@@ -373,20 +373,18 @@ namespace zaltara.Illustrations.AcordXml
 
 		protected string GetFormatedOwnerID(int ownerIndex)
 		{
-			string insuredIndex = "";
-			string formattedInsuredID = "";
-			insuredIndex = Convert.ToString(ownerIndex);
+			string ownerIndexText = "";
+			string formattedOwnerID = "";
+			ownerIndexText = Convert.ToString(ownerIndex);
 		
 			// FormatID: "P_" + policyID + "_" + "Owner" + ownerIndex;
-			formattedInsuredID = "P_" + m_strPolicyID + "_" + "Owner" + insuredIndex;
-			return formattedInsuredID;
+			formattedOwnerID = "P_" + m_strPolicyID + "_" + "Owner" + ownerIndexText;
+			return formattedOwnerID;
 		}
        
 		protected int GetPlanType()
 		{
-			int planType =  -1;
-			planType = m_quote.GetPlanType();
-			return planType;
+			return m_quote.GetPlanType();
 		}
 
 		protected int GetCOIType(int covIndex)
@@ -554,11 +552,11 @@ namespace zaltara.Illustrations.AcordXml
 			int extnIndex = productCode.IndexOf(',');
 			string productCodeWithoutExtn = (-1 == extnIndex)?productCode:productCode.Remove(extnIndex);
 			string formatedProductCode = string.Empty;
-			if (6 == productCodeWithoutExtn.Length)
+			if (Constants.PRODUCT_CODE_SIZE == productCodeWithoutExtn.Length)
 			{
 				formatedProductCode = productCodeWithoutExtn.Replace("-", " ");
 			}
-			else if (6 < productCode.Length)
+			else if (Constants.PRODUCT_CODE_SIZE < productCode.Length)
 			{
 				formatedProductCode = productCodeWithoutExtn.Replace("-", "");
 			}
@@ -671,19 +669,19 @@ namespace zaltara.Illustrations.AcordXml
 
 		protected string GetLanguageCode()
 		{
-			string m_strLanguageCode = "";
+			string languageCode = "";
 			
 			// Any language other than "en" gives "12".
 			if(m_language == "en")
 			{
-				m_strLanguageCode = "9";
+				languageCode = "9";
 			}
 			else
 			{
-				m_strLanguageCode = "12";
+				languageCode = "12";
 			}
 
-			return m_strLanguageCode;
+			return languageCode;
 		}
 
         /// <summary>
@@ -1017,7 +1015,7 @@ namespace zaltara.Illustrations.AcordXml
         protected string GetSalesTaxExemptionIndicator()
         {
             string salesTaxExemptionIndicator = string.Empty;
-            if (m_quote.GetProvince().id == 111)
+            if (m_quote.GetProvince().id == Constants.Saskatchewan)
             {
                 m_quote.GetSalesTaxExemptionStatus();
                 // 1 = Tax exempt, 0 = taxes applied

@@ -102,12 +102,11 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             int productTypeCtrlId;
             dataIDHelper.UL_GetProductTypeCtrlID(out productTypeCtrlId);
 
-            int productTypeCtrlIdForDispatch = productTypeCtrlId;
             object productType;
             quote.GetValue(_quoteID, productTypeCtrlId, -1, -1, -1, out productType);
             int productTypeLookupValue = Convert.ToInt32(productType);
             string planName;
-            _dictionary.GetEntryName(0, productTypeCtrlIdForDispatch, productTypeLookupValue, 0, out planName);
+            _dictionary.GetEntryName(0, productTypeCtrlId, productTypeLookupValue, 0, out planName);
             return planName;
         }
 
@@ -185,8 +184,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         {
             var modalValue = GetPaymentMode();
             double firstYearModalPremium;
-            var includeSalesTaxValue = includesSalesTax;
-            quote.GetQuoteTotalPremium(modalValue, includeSalesTaxValue, out firstYearModalPremium);
+            quote.GetQuoteTotalPremium(modalValue, includesSalesTax, out firstYearModalPremium);
             return firstYearModalPremium;
         } // GetFirstYearModalPremium
 
@@ -469,96 +467,96 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             quote.GetValue(_quoteID, provinceControlID, -1, -1, -1, out provinceValue);
             int provinceID = Convert.ToInt32(provinceValue);
 
-            int provinceValueID;
-            dataIDHelper.Ci_GetProvinceBritishColumbiaID(out provinceValueID);
-            int provinceValueID2;
-            dataIDHelper.Ci_GetProvinceAlbertaID(out provinceValueID2);
-            int provinceValueID3;
-            dataIDHelper.Ci_GetProvinceSaskatchewanID(out provinceValueID3);
-            int provinceValueID4;
-            dataIDHelper.Ci_GetProvinceManitobaID(out provinceValueID4);
-            int provinceValueID5;
-            dataIDHelper.Ci_GetProvinceOntarioID(out provinceValueID5);
-            int provinceValueID6;
-            dataIDHelper.Ci_GetProvinceQuebecID(out provinceValueID6);
-            int provinceValueID7;
-            dataIDHelper.Ci_GetProvinceNewBrunswickID(out provinceValueID7);
-            int provinceValueID8;
-            dataIDHelper.Ci_GetProvinceNovaScotiaID(out provinceValueID8);
-            int provinceValueID9;
-            dataIDHelper.Ci_GetProvincePrinceEdwardID(out provinceValueID9);
-            int provinceValueID10;
-            dataIDHelper.Ci_GetProvinceNewfoundlandLabradorID(out provinceValueID10);
-            int provinceValueID11;
-            dataIDHelper.Ci_GetProvinceNunavutID(out provinceValueID11);
-            int provinceValueID12;
-            dataIDHelper.Ci_GetProvinceNorthwestTerritoriesID(out provinceValueID12);
-            int provinceValueID13;
-            dataIDHelper.Ci_GetProvinceYukonID(out provinceValueID13);
+            int britishColumbiaID;
+            dataIDHelper.Ci_GetProvinceBritishColumbiaID(out britishColumbiaID);
+            int albertaID;
+            dataIDHelper.Ci_GetProvinceAlbertaID(out albertaID);
+            int saskatchewanID;
+            dataIDHelper.Ci_GetProvinceSaskatchewanID(out saskatchewanID);
+            int manitobaID;
+            dataIDHelper.Ci_GetProvinceManitobaID(out manitobaID);
+            int ontarioID;
+            dataIDHelper.Ci_GetProvinceOntarioID(out ontarioID);
+            int quebecID;
+            dataIDHelper.Ci_GetProvinceQuebecID(out quebecID);
+            int newBrunswickID;
+            dataIDHelper.Ci_GetProvinceNewBrunswickID(out newBrunswickID);
+            int novaScotiaID;
+            dataIDHelper.Ci_GetProvinceNovaScotiaID(out novaScotiaID);
+            int princeEdwardID;
+            dataIDHelper.Ci_GetProvincePrinceEdwardID(out princeEdwardID);
+            int newfoundlandLabradorID;
+            dataIDHelper.Ci_GetProvinceNewfoundlandLabradorID(out newfoundlandLabradorID);
+            int nunavutID;
+            dataIDHelper.Ci_GetProvinceNunavutID(out nunavutID);
+            int northwestTerritoriesID;
+            dataIDHelper.Ci_GetProvinceNorthwestTerritoriesID(out northwestTerritoriesID);
+            int yukonID;
+            dataIDHelper.Ci_GetProvinceYukonID(out yukonID);
 
-            if (provinceValueID == provinceID)
+            if (britishColumbiaID == provinceID)
             {
-                policyPovince.id = 102;
+                policyPovince.id = Constants.BritishColumbiaID;
                 policyPovince.description = "British Columbia";
             }
-            else if (provinceValueID2 == provinceID)
+            else if (albertaID == provinceID)
             {
-                policyPovince.id = 101;
+                policyPovince.id = Constants.AlbertaID;
                 policyPovince.description = "Alberta";
             }
-            else if (provinceValueID3 == provinceID)
+            else if (saskatchewanID == provinceID)
             {
-                policyPovince.id = 111;
+                policyPovince.id = Constants.Saskatchewan;
                 policyPovince.description = "Saskatchewan";
             }
-            else if (provinceValueID4 == provinceID)
+            else if (manitobaID == provinceID)
             {
-                policyPovince.id = 103;
+                policyPovince.id = Constants.Manitoba;
                 policyPovince.description = "Manitoba";
             }
-            else if (provinceValueID5 == provinceID)
+            else if (ontarioID == provinceID)
             {
-                policyPovince.id = 108;
+                policyPovince.id = Constants.Ontario;
                 policyPovince.description = "Ontario";
             }
-            else if (provinceValueID6 == provinceID)
+            else if (quebecID == provinceID)
             {
-                policyPovince.id = 110;
+                policyPovince.id = Constants.Quebec;
                 policyPovince.description = "Quebec";
             }
-            else if (provinceValueID7 == provinceID)
+            else if (newBrunswickID == provinceID)
             {
-                policyPovince.id = 104;
+                policyPovince.id = Constants.NewBrunswick;
                 policyPovince.description = "New Brunswick";
             }
-            else if (provinceValueID8 == provinceID)
+            else if (novaScotiaID == provinceID)
             {
-                policyPovince.id = 107;
+                policyPovince.id = Constants.NovaScotia;
                 policyPovince.description = "Nova Scotia";
             }
-            else if (provinceValueID9 == provinceID)
+            else if (princeEdwardID == provinceID)
             {
-                policyPovince.id = 109;
+                policyPovince.id = Constants.PrinceEdward;
                 policyPovince.description = "Prince Edward";
             }
-            else if (provinceValueID10 == provinceID)
+            else if (newfoundlandLabradorID == provinceID)
             {
-                policyPovince.id = 105;
+                policyPovince.id = Constants.NewfoundlandLabrador;
                 policyPovince.description = "Newfoundland Labrador";
             }
-            else if (provinceValueID11 == provinceID)
+            else if (nunavutID == provinceID)
             {
-                policyPovince.id = 113;
+                policyPovince.id = Constants.Nunavut;
                 policyPovince.description = "Nunavut";
             }
-            else if (provinceValueID12 == provinceID)
+            else if (northwestTerritoriesID == provinceID)
             {
-                policyPovince.id = 106;
+                policyPovince.id = Constants.NorthwestTerritories;
                 policyPovince.description = "Northwest Territories";
             }
-            else if (provinceValueID13 == provinceID)
+            else if (yukonID == provinceID)
             {
-                policyPovince.id = 112;
+                policyPovince.id = Constants.Yukon;
                 policyPovince.description = "Yukon";
             }
 
@@ -672,10 +670,10 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         {
             int ownerGridCtrl;
             dataIDHelper.GetOwnerGridCtrlID(out ownerGridCtrl);
-            int rawGridCtrl;
-            dataIDHelper.GetOwnerGridLastNameColumnID(out rawGridCtrl);
+            int lastNameColumnID;
+            dataIDHelper.GetOwnerGridLastNameColumnID(out lastNameColumnID);
             object ownerLastName;
-            quote.GetGridDataValue(ownerGridCtrl, rawGridCtrl, -1, (short)ownerIndex, out ownerLastName);
+            quote.GetGridDataValue(ownerGridCtrl, lastNameColumnID, -1, (short)ownerIndex, out ownerLastName);
             return ownerLastName.ToString();
         }
 
@@ -725,10 +723,10 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         #region Payors
         private int GetPaymentMode()
         {
-            int _evCtrlID;
-            dataIDHelper.Ci_GetPaymentModeCtrlId(out _evCtrlID);
+            int paymentModeCtrlID;
+            dataIDHelper.Ci_GetPaymentModeCtrlId(out paymentModeCtrlID);
             object valObj = null;
-            quote.GetValue(_quoteID, _evCtrlID, -1, -1, -1, out valObj);
+            quote.GetValue(_quoteID, paymentModeCtrlID, -1, -1, -1, out valObj);
             int iPaymentMode = Convert.ToInt32(valObj);
             return iPaymentMode;
         }
@@ -756,51 +754,51 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 
             if (paymentMode == paymentModeAnnualId)
             {
-                paymentModeCode = 1;
+                paymentModeCode = (int)Constants.AcordPaymentMode.Annual;
                 paymentModeDescription = "annual";
-                paymentMethod = 2;
+                paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.DIRECT_BILLING;
                 paymentMethodDescription = "direct billing";
             }
             else if (paymentMode == paymentModeSemiAnnualId)
             {
-                paymentModeCode = 2;
+                paymentModeCode = (int)Constants.AcordPaymentMode.SemiAnnual;
                 paymentModeDescription = "semi-annual";
-                paymentMethod = 2;
+                paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.DIRECT_BILLING;
                 paymentMethodDescription = "direct billing";
             }
             else if (paymentMode == paymentModeQuarterlyId)
             {
-                paymentModeCode = 3;
+                paymentModeCode = (int)Constants.AcordPaymentMode.Quarterly;
                 paymentModeDescription = "quarterly";
-                paymentMethod = 2;
+                paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.DIRECT_BILLING;
                 paymentMethodDescription = "direct billing";
             }
             else if (paymentMode == paymentModeQuarterlyPadId)
             {
-                paymentModeCode = 3;
+                paymentModeCode = (int)Constants.AcordPaymentMode.Quarterly;
                 paymentModeDescription = "quarterly";
-                paymentMethod = 26;
+                paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.PAC;
                 paymentMethodDescription = "pad";
             }
             else if (paymentMode == paymentModeMonthlyPadId)
             {
-                paymentModeCode = 4;
+                paymentModeCode = (int)Constants.AcordPaymentMode.Monthly;
                 paymentModeDescription = "monthly";
-                paymentMethod = 26;
+                paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.PAC;
                 paymentMethodDescription = "pad";
             }
             else if (paymentMode == paymentModeAnnualPadId)
             {
-                paymentModeCode = 1;
+                paymentModeCode = (int)Constants.AcordPaymentMode.Annual;
                 paymentModeDescription = "annual";
-                paymentMethod = 26;
+                paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.PAC;
                 paymentMethodDescription = "pad";
             }
             else if (paymentMode == paymentModeSemiAnnualPadId)
             {
-                paymentModeCode = 2;
+                paymentModeCode = (int)Constants.AcordPaymentMode.SemiAnnual;
                 paymentModeDescription = "semi-annual";
-                paymentMethod = 26;
+                paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.PAC;
                 paymentMethodDescription = "pad";
             }
 
@@ -814,10 +812,10 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         private string GetProductCodeBrokerage(int covIndex)
         {
             var productCode = string.Empty;
-            int planType;
-            dataIDHelper.Ci_GetPlanTypeCtrlId(out planType);
+            int planTypeCtrlID;
+            dataIDHelper.Ci_GetPlanTypeCtrlId(out planTypeCtrlID);
             object planTypeVal;
-            quote.GetValue(_quoteID, planType, _baseCoverageID, (short)covIndex, -1, out planTypeVal);
+            quote.GetValue(_quoteID, planTypeCtrlID, _baseCoverageID, (short)covIndex, -1, out planTypeVal);
 
             int Itermplan10year25;
             dataIDHelper.Ci_GetPlanType10Year25CondId(out Itermplan10year25);
@@ -868,10 +866,10 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         private string GetProductCodeWfg(int covIndex)
         {
             var productCode = string.Empty;
-            int planType;
-            dataIDHelper.Ci_GetPlanTypeCtrlId(out planType);
+            int planTypeCtrlID;
+            dataIDHelper.Ci_GetPlanTypeCtrlId(out planTypeCtrlID);
             object planTypeVal;
-            quote.GetValue(_quoteID, planType, _baseCoverageID, (short)covIndex, -1, out planTypeVal);
+            quote.GetValue(_quoteID, planTypeCtrlID, _baseCoverageID, (short)covIndex, -1, out planTypeVal);
 
             int Itermplan10year25;
             dataIDHelper.Ci_GetPlanType10Year25WFGCondId(out Itermplan10year25);
@@ -1079,38 +1077,38 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 
             object tobaccoValue;
             quote.GetValue(_quoteID, clientTobaccoCtrl, targetColumnInfo, (short)covIndex, -1, out tobaccoValue);
-            short unitedTobacco = -1;
+            short tobaccoPremiumBasis = -1;
             short uwclass = -1;
             short smokerStat = -1;
             // An unmatched underwriting class leaves tobacco basis, UW class and smoker status all
             // at -1.
             if (itermClientTobaccoEliteNonSmoker == Convert.ToInt32(tobaccoValue))
             {
-                unitedTobacco = Convert.ToInt16(AcordTobaccoPremium.NonSmoker);
+                tobaccoPremiumBasis = Convert.ToInt16(AcordTobaccoPremium.NonSmoker);
                 uwclass = Convert.ToInt16(AcordUWClass.Elite);
                 smokerStat = Convert.ToInt16(SmokerStat.NonSmoker);
             }
             else if (itermClientTobaccoPrefNonSmoker == Convert.ToInt32(tobaccoValue))
             {
-                unitedTobacco = Convert.ToInt16(AcordTobaccoPremium.NonSmoker);
+                tobaccoPremiumBasis = Convert.ToInt16(AcordTobaccoPremium.NonSmoker);
                 uwclass = Convert.ToInt16(AcordUWClass.Standard);
                 smokerStat = Convert.ToInt16(SmokerStat.NonSmoker);
             }
             else if (itermClientTobaccoStdNonSmoker == Convert.ToInt32(tobaccoValue))
             {
-                unitedTobacco = Convert.ToInt16(AcordTobaccoPremium.NonSmoker);
+                tobaccoPremiumBasis = Convert.ToInt16(AcordTobaccoPremium.NonSmoker);
                 uwclass = Convert.ToInt16(AcordUWClass.Smoker);
                 smokerStat = Convert.ToInt16(SmokerStat.NonSmoker);
             }
             else if (itermClientTobaccoPrefSmoker == Convert.ToInt32(tobaccoValue))
             {
-                unitedTobacco = Convert.ToInt16(AcordTobaccoPremium.Smoker);
+                tobaccoPremiumBasis = Convert.ToInt16(AcordTobaccoPremium.Smoker);
                 uwclass = Convert.ToInt16(AcordUWClass.Standard);
                 smokerStat = Convert.ToInt16(SmokerStat.Smoker);
             }
             else if (itermClientTobaccoStdSmoker == Convert.ToInt32(tobaccoValue))
             {
-                unitedTobacco = Convert.ToInt16(AcordTobaccoPremium.Smoker);
+                tobaccoPremiumBasis = Convert.ToInt16(AcordTobaccoPremium.Smoker);
                 uwclass = Convert.ToInt16(AcordUWClass.Smoker);
                 smokerStat = Convert.ToInt16(SmokerStat.Smoker);
             }
@@ -1179,8 +1177,8 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             }
 
             insured.issueAge = Convert.ToInt16(insuredAge);
-            insured.tobaccoPremiumBasis = unitedTobacco;
-            insured.uwClass = Convert.ToInt16(uwclass);
+            insured.tobaccoPremiumBasis = tobaccoPremiumBasis;
+            insured.uwClass = uwclass;
             insured.smokerStat = smokerStat;
 
             // The roleCode depends on covIndex, not on the person. Coverage 0 gives
@@ -1285,8 +1283,8 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 {
                     payorWaiverGender = Convert.ToInt16(AcordGender.Female);
                 }
-                // Payor date of birth is not read. -1 is passed in its place.
-                double payorWaiverGenderDOB = -1;
+                // Payor waivers carry no amount; -1 marks it as not given.
+                double payorWaiverAmount = -1;
 
                 int payorKeyCtrl;
                 dataIDHelper.UL_GetPayor1SysKeyID(out payorKeyCtrl);
@@ -1294,7 +1292,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 quote.GetValue( _quoteID, payorKeyCtrl, -1, -1, -1, out sysKey );
                 string convertedPayorSysKey = Convert.ToString( sysKey );
 
-                AddPayorWaiver(Convert.ToString(name), Convert.ToInt16(age), payorWaiverGender, payorWaiverGenderDOB, "Payor_1", convertedPayorSysKey, 1);
+                AddPayorWaiver(Convert.ToString(name), Convert.ToInt16(age), payorWaiverGender, payorWaiverAmount, "Payor_1", convertedPayorSysKey, 1);
 
                 // When payor 1's sysKey equals an owner's sysKey, that key is written back to the
                 // payor 1 control. This keeps payor and owner as one party in the engine.
@@ -1349,7 +1347,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     quote.GetValue(_quoteID, payorKeyCtrl2, -1, -1, -1, out sysKey2);
                     string convertedPayorSysKey2 = Convert.ToString(sysKey2);
 
-                    AddPayorWaiver(Convert.ToString(name), Convert.ToInt16(age), payorWaiverGender, payorWaiverGenderDOB, "Payor_2", convertedPayorSysKey2, 2);
+                    AddPayorWaiver(Convert.ToString(name), Convert.ToInt16(age), payorWaiverGender, payorWaiverAmount, "Payor_2", convertedPayorSysKey2, 2);
 
 
                     if (_pwCol.Count == 2)
@@ -1393,19 +1391,19 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 
             if (modalValueRaw == modalValueAnnualRaw)
             {
-                modalValueRaw = 1;
+                modalValueRaw = Constants.AnnualDivisor;
             }
             else if (modalValueRaw == modalValueSemiRaw)
             {
-                modalValueRaw = 2;
+                modalValueRaw = Constants.SemiAnnualDivisor;
             }
             else if (modalValueRaw == modalValueQuarterlyRaw || modalValueRaw == modalValueQuarterlyPadRaw)
             {
-                modalValueRaw = 4;
+                modalValueRaw = Constants.QuarterlyDivisor;
             }
             else if (modalValueRaw == modalValueMonthlyPadRaw)
             {
-                modalValueRaw = 12;
+                modalValueRaw = Constants.MonthlyDivisor;
             }
             else if (modalValueRaw == modalValueAnnualSinglePayRaw)
             {

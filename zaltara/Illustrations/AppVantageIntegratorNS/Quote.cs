@@ -185,9 +185,9 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         public virtual Province GetProvince()
         {
             // Derived Class must implements this
-            Province ptov = new Province();
-            ptov.id = -1;
-            return ptov;
+            Province province = new Province();
+            province.id = -1;
+            return province;
         }
 
         /// <summary>
@@ -535,7 +535,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         /// </summary>
         public bool IsAdult(short age)
         {
-            if (age >= 16)
+            if (age >= Constants.MIN_ADULT_AGE)
             {
                 return true;
             }
@@ -729,12 +729,12 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         /// </summary>
         protected void MatchOwners()
         {
-            for (short page = 0; page < GetTotalOwners(); page++)
+            for (short ownerIndex = 0; ownerIndex < GetTotalOwners(); ownerIndex++)
             {
-                Owner owner = GetOwner(page);
+                Owner owner = GetOwner(ownerIndex);
                 if (FindOwnerMatchName(ref owner) == true)
                 {
-                    SetOwner(owner, page);
+                    SetOwner(owner, ownerIndex);
                 }
             }
         }

@@ -301,8 +301,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             int paymentMode = this.GetPaymentMode();
             double modalPremiumTotal;
             // The flag is passed through unchanged.
-            bool blnIncludesSalesTax = includesSalesTax ? true : false;
-            quote.GetQuoteTotalPremium(paymentMode, blnIncludesSalesTax, out modalPremiumTotal);
+            quote.GetQuoteTotalPremium(paymentMode, includesSalesTax, out modalPremiumTotal);
             return modalPremiumTotal;
         }
 
@@ -375,7 +374,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             quote.GetQuoteValue(ctrlID, out result);
 			// Each province ID from the engine is matched to a fixed numeric province code; an
 			// unmatched value leaves the default province with id 0 and a null description.
-			int PV = Convert.ToInt32(result);
+			int provinceValue = Convert.ToInt32(result);
 			
 			int BC;
             dataIDHelper.Term_GetProvinceBritishColumbiaID(out BC);   // DATAID
@@ -404,19 +403,19 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             int YT;
             dataIDHelper.Term_GetProvinceYukonID(out YT);   // DATAID
 						
-			if (BC == PV) { province.id = 102; province.description = "British Columbia";	}
-			else if (AB == PV) { province.id = 101; province.description = "Alberta";	}
-			else if (SK == PV) { province.id = 111; province.description = "Saskatchewan";	}
-			else if (MB == PV) { province.id = 103; province.description = "Manitoba";	}
-			else if (ON == PV) { province.id = 108; province.description = "Ontario";	}
-			else if (QC == PV) { province.id = 110; province.description = "Quebec";	}
-			else if (NB == PV) { province.id = 104; province.description = "New Brunswick";	}
-			else if (NS == PV) { province.id = 107; province.description = "Nova Scotia";	}
-			else if (PE == PV) { province.id = 109; province.description = "Prince Edward";	}
-			else if (NL == PV) { province.id = 105; province.description = "Newfoundland Labrador";	}
-			else if (NU == PV) { province.id = 113; province.description = "Nunavut";	}
-			else if (NT == PV) { province.id = 106; province.description = "Northwest Territories";	}
-			else if (YT == PV) { province.id = 112; province.description = "Yukon";	}
+			if (BC == provinceValue) { province.id = Constants.BritishColumbiaID; province.description = "British Columbia";	}
+			else if (AB == provinceValue) { province.id = Constants.AlbertaID; province.description = "Alberta";	}
+			else if (SK == provinceValue) { province.id = Constants.Saskatchewan; province.description = "Saskatchewan";	}
+			else if (MB == provinceValue) { province.id = Constants.Manitoba; province.description = "Manitoba";	}
+			else if (ON == provinceValue) { province.id = Constants.Ontario; province.description = "Ontario";	}
+			else if (QC == provinceValue) { province.id = Constants.Quebec; province.description = "Quebec";	}
+			else if (NB == provinceValue) { province.id = Constants.NewBrunswick; province.description = "New Brunswick";	}
+			else if (NS == provinceValue) { province.id = Constants.NovaScotia; province.description = "Nova Scotia";	}
+			else if (PE == provinceValue) { province.id = Constants.PrinceEdward; province.description = "Prince Edward";	}
+			else if (NL == provinceValue) { province.id = Constants.NewfoundlandLabrador; province.description = "Newfoundland Labrador";	}
+			else if (NU == provinceValue) { province.id = Constants.Nunavut; province.description = "Nunavut";	}
+			else if (NT == provinceValue) { province.id = Constants.NorthwestTerritories; province.description = "Northwest Territories";	}
+			else if (YT == provinceValue) { province.id = Constants.Yukon; province.description = "Yukon";	}
 
             return province;
         }
@@ -766,17 +765,17 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             // quarterly with or without PAD 4, monthly PAD 12. Any other ID is returned unchanged,
             // so annual PAD and semi-annual PAD fall through as raw IDs.
             if (paymentMode == paymentModeAnnualCtrlID)
-                    paymentMode = 1;
+                    paymentMode = Constants.AnnualDivisor;
             
             else if (paymentMode == paymentModeSemiAnnualCtrlID)
-                    paymentMode = 2;
+                    paymentMode = Constants.SemiAnnualDivisor;
             
             else if ((paymentMode == paymentModeQuarterlyCtrlID) ||
                     (paymentMode == paymentModeQuarterlyPadCtrlID))
-                    paymentMode = 4;
+                    paymentMode = Constants.QuarterlyDivisor;
             
             else if (paymentMode == paymentModeMonthlyPadCtrlID)
-                    paymentMode = 12;
+                    paymentMode = Constants.MonthlyDivisor;
 
             return paymentMode;
         }
@@ -1090,7 +1089,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             int clientSysKeyCtrlID;
             dataIDHelper.GetClientSysKeyID(out clientSysKeyCtrlID);                        // DATAID
 
-            int totalInsureds;
+            int totalClientsCtrlID;
             object result;
 
             // Initialize to main coverage
@@ -1100,17 +1099,17 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             //	Branch: retrieve rider
             if (IsCiRiderCoverage(ref covIndex))
             {
-                dataIDHelper.Term_GetTotalClientsOnCiRiderCoverageID(out totalInsureds);            // DATAID
+                dataIDHelper.Term_GetTotalClientsOnCiRiderCoverageID(out totalClientsCtrlID);            // DATAID
                 dataIDHelper.Term_GetCiRiderClientCtrlExID(out isRiderExCtrlID);                    // DATAID
-                quote.GetCoverageValue2(totalInsureds, _ciRiderCoverageID, (Int16)covIndex, out result);  // GRIDSDATA
+                quote.GetCoverageValue2(totalClientsCtrlID, _ciRiderCoverageID, (Int16)covIndex, out result);  // GRIDSDATA
                 isRider = true;
             }
 
             //	Branch: retrieve insured or joined insured
             else
             {
-                dataIDHelper.Term_GetTotalClientsCtrlID(out totalInsureds);               
-                quote.GetCoverageValue(totalInsureds, (Int16)covIndex, out result);
+                dataIDHelper.Term_GetTotalClientsCtrlID(out totalClientsCtrlID);               
+                quote.GetCoverageValue(totalClientsCtrlID, (Int16)covIndex, out result);
             }
 
             // The insured struct is reused for every client, so fields set in one pass and not set
@@ -1245,7 +1244,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 
                 insured.issueAge = Convert.ToInt16(clientAge);
                 insured.tobaccoPremiumBasis = acordTobaccoPremiumBasis;
-                insured.uwClass = Convert.ToInt16(tmpUWClass);
+                insured.uwClass = tmpUWClass;
                 insured.smokerStat = smokerStat;
 
                 // Assign role code
@@ -1344,8 +1343,8 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 else if (genderFemaleCtrlID1 == Convert.ToInt32(payorWaiverGender1))
                     payorWaiverAcordGender = Convert.ToInt16(Constants.AcordGender.Female);
                
-		        // Payor waivers carry no percentage; -1 marks it as not given.
-		        double percentValue = -1;
+		        // Payor waivers carry no amount; -1 marks it as not given.
+		        double payorWaiverAmount = -1;
 
                 int sysKeyCtrlID1;
                 dataIDHelper.Term_GetPayorWaiver1SysKeyID(out sysKeyCtrlID1);                 // DATAID
@@ -1356,7 +1355,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 this.AddPayorWaiver(Convert.ToString(payorWaiverName),
                                     Convert.ToInt16(payorWaiverAge),
                                     payorWaiverAcordGender,
-				                    percentValue,
+				                    payorWaiverAmount,
                                     "Payor_1",
                                     strPayorWaiverSysKey1,
                                     1);
@@ -1412,7 +1411,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     this.AddPayorWaiver(Convert.ToString(payorWaiverName),
                                         Convert.ToInt16(payorWaiverAge),
                                         payorWaiverAcordGender,
-				                        percentValue,
+				                        payorWaiverAmount,
                                         "Payor_2",
                                         strPayorWaiverSysKey2,
                                         2);

@@ -69,8 +69,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             }
             // The rider result from above picks the rider or base coverage-type control in
             // GetCoverageTypeEx.
-            bool isJointCoverage = isRider;
-            short coverageType = (short)GetCoverageTypeEx(covIndex,isJointCoverage);
+            short coverageType = (short)GetCoverageTypeEx(covIndex,isRider);
             string productCode = "";
             lifeObjects.GetCoverageCode(planType, deathBenefitType, originalPlanType, coiType, isRider, isCiRider, (short)covIndex, coverageType, ref productCode);
          
@@ -126,12 +125,11 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         {
             int productTypetrlID;
             dataIDHelper.UL_GetProductTypeCtrlID(out productTypetrlID);
-            int dictID = productTypetrlID;
             object value;
             quote.GetValue(_quoteID, productTypetrlID, -1, -1, -1,out value);
             int productTypID = Convert.ToInt32(value);
             string productName;
-            _dictionary.GetEntryName(0, dictID, productTypID, 0, out productName);
+            _dictionary.GetEntryName(0, productTypetrlID, productTypID, 0, out productName);
             return productName;
         }
 
@@ -418,19 +416,19 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             int Yukon_ProvinceID;
             dataIDHelper.UL_GetProvinceYukonID(out Yukon_ProvinceID);
 
-            if (British_Columbia_ProvinceID == provinceValue) { province.id = 102; province.description = "British Columbia"; }
-            else if (Alberta_ProvinceID == provinceValue) { province.id = 101; province.description = "Alberta"; }
-            else if (Saskatchewan_ProvinceID == provinceValue) { province.id = 111; province.description = "Saskatchewan"; }
-            else if (Manitoba_ProvinceID == provinceValue) { province.id = 103; province.description = "Manitoba"; }
-            else if (Ontario_ProvinceID == provinceValue) { province.id = 108; province.description = "Ontario"; }
-            else if (Quebec_ProvinceID == provinceValue) { province.id = 110; province.description = "Quebec"; }
-            else if (New_Brunswick_ProvinceID == provinceValue) { province.id = 104; province.description = "New Brunswick"; }
-            else if (Nova_Scotia_ProvinceID == provinceValue) { province.id = 107; province.description = "Nova Scotia"; }
-            else if (Prince_Edward_ProvinceID == provinceValue) { province.id = 109; province.description = "Prince Edward"; }
-            else if (New_Foundland_Labrador_ProvinceID == provinceValue) { province.id = 105; province.description = "Newfoundland Labrador"; }
-            else if (Nunavut_ProvinceID == provinceValue) { province.id = 113; province.description = "Nunavut"; }
-            else if (Northwest_Territories_ProvinceID == provinceValue) { province.id = 106; province.description = "Northwest Territories"; }
-            else if (Yukon_ProvinceID == provinceValue) { province.id = 112; province.description = "Yukon"; }
+            if (British_Columbia_ProvinceID == provinceValue) { province.id = Constants.BritishColumbiaID; province.description = "British Columbia"; }
+            else if (Alberta_ProvinceID == provinceValue) { province.id = Constants.AlbertaID; province.description = "Alberta"; }
+            else if (Saskatchewan_ProvinceID == provinceValue) { province.id = Constants.Saskatchewan; province.description = "Saskatchewan"; }
+            else if (Manitoba_ProvinceID == provinceValue) { province.id = Constants.Manitoba; province.description = "Manitoba"; }
+            else if (Ontario_ProvinceID == provinceValue) { province.id = Constants.Ontario; province.description = "Ontario"; }
+            else if (Quebec_ProvinceID == provinceValue) { province.id = Constants.Quebec; province.description = "Quebec"; }
+            else if (New_Brunswick_ProvinceID == provinceValue) { province.id = Constants.NewBrunswick; province.description = "New Brunswick"; }
+            else if (Nova_Scotia_ProvinceID == provinceValue) { province.id = Constants.NovaScotia; province.description = "Nova Scotia"; }
+            else if (Prince_Edward_ProvinceID == provinceValue) { province.id = Constants.PrinceEdward; province.description = "Prince Edward"; }
+            else if (New_Foundland_Labrador_ProvinceID == provinceValue) { province.id = Constants.NewfoundlandLabrador; province.description = "Newfoundland Labrador"; }
+            else if (Nunavut_ProvinceID == provinceValue) { province.id = Constants.Nunavut; province.description = "Nunavut"; }
+            else if (Northwest_Territories_ProvinceID == provinceValue) { province.id = Constants.NorthwestTerritories; province.description = "Northwest Territories"; }
+            else if (Yukon_ProvinceID == provinceValue) { province.id = Constants.Yukon; province.description = "Yukon"; }
 
             return province;
         }
@@ -558,7 +556,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 payorWaiverBenefits.amount = Convert.ToDouble(valueAmount1);
                 payorWaiverBenefits.age = Convert.ToInt16(valueEditAge1);
                 int valueID = Convert.ToInt32(valueComboGender1);
-                int id = Convert.ToInt32(comboGender1);
+                int id = comboGender1;
                 // Gender is returned as the combo offset, not as the Acord gender code that
                 // PopulatePayorWaivers uses.
                 payorWaiverBenefits.gender = (short)(valueID - id);
@@ -568,7 +566,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 payorWaiverBenefits.amount = Convert.ToDouble(valueAmount2);
                 payorWaiverBenefits.age = Convert.ToInt16(valueEditAge2);
                 int valueID = Convert.ToInt32(valueComboGender2);
-                int id = Convert.ToInt32(comboGender2);
+                int id = comboGender2;
                 payorWaiverBenefits.gender = (short)(valueID - id);
             }
             return payorWaiverBenefits;
@@ -617,7 +615,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 payorWaiverMDBenefits.typeCodeDescr = "Waiver of Monthly Deductions";
                 payorWaiverMDBenefits.age = Convert.ToInt16(valueEditAge1);
                 int valueID = Convert.ToInt32(valueComboGender1);
-                int id = Convert.ToInt32(comboGender1);
+                int id = comboGender1;
                 payorWaiverMDBenefits.gender = (short)(valueID - id);
             }
             else if (index == 2)
@@ -630,7 +628,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                     payorWaiverMDBenefits.typeCodeDescr = "Waiver of Monthly Deductions";
                     payorWaiverMDBenefits.age = Convert.ToInt16(valueEditAge2);
                     int valueID = Convert.ToInt32(valueComboGender2);
-                    int id = Convert.ToInt32(comboGender2);
+                    int id = comboGender2;
                     payorWaiverMDBenefits.gender = (short)(valueID - id);
                 }
             }
@@ -657,10 +655,10 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             object valueCheck2;
             quote.GetValue(_quoteID, check2, -1, -1, -1, out valueCheck2);
 
-            bool isWFGPayorWaiver1 = Convert.ToBoolean(valueCheck1);
-            bool isWFGPayorWaiver2 = Convert.ToBoolean(valueCheck2);
+            bool isPayor1Rider = Convert.ToBoolean(valueCheck1);
+            bool isPayor2Rider = Convert.ToBoolean(valueCheck2);
 
-            if (isWFGPayorWaiver1 == true || Convert.ToDouble(valueAmount1) != 0)
+            if (isPayor1Rider == true || Convert.ToDouble(valueAmount1) != 0)
             {
                 int name1;
                 dataIDHelper.UL_GetPayorWaiverName1ID(out name1);
@@ -669,7 +667,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 payorsList.Add(Convert.ToString(valueName1));
             }
 
-            if (isWFGPayorWaiver2 == true || Convert.ToDouble(valueAmount2) != 0)
+            if (isPayor2Rider == true || Convert.ToDouble(valueAmount2) != 0)
             {
                 int name2;
                 dataIDHelper.UL_GetPayorWaiverName2ID(out name2);
@@ -748,9 +746,9 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 
         public override string GetFundCode(short planType, short fund)
         {
-            string productCode = "";
-            lifeObjects.GetFundCode(planType, fund, ref productCode);
-            return productCode;
+            string fundCode = "";
+            lifeObjects.GetFundCode(planType, fund, ref fundCode);
+            return fundCode;
         }
 
         public override short GetPlanType()
@@ -801,7 +799,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             short rowCount;
             quote.GetGridRowNo(grdPremiumAllocationID, -1, out rowCount);
 
-            return Convert.ToInt16(rowCount);
+            return rowCount;
         }
 
         public override bool IsJointCoverage(int covIndex, bool isRider)
@@ -888,7 +886,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 // Riders sit after 15 fixed base slots in the engine's client grid, so rider local
                 // index 2 is read at slot 17. This offset is fixed at 15 and does not depend on
                 // GetTotalBaseCoverages.
-                covIndex += 15;
+                covIndex += Constants.MAX_UL_BASE_COVERAGE_NUMBER;
             }
 
             object value;
@@ -909,7 +907,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             {
                 // Uses the same fixed 15-slot offset as the flat-extra amount, so both values come
                 // from the same grid row.
-                covIndex += 15;
+                covIndex += Constants.MAX_UL_BASE_COVERAGE_NUMBER;
             }
 
             object value;
@@ -997,7 +995,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 //UL has 30 coverages:
                 //15 base 
                 //15 rider
-                covIndex = covIndex + 15;
+                covIndex = covIndex + Constants.MAX_UL_BASE_COVERAGE_NUMBER;
             }
             quote.CalculateSingleEquivalentAge((short)covIndex, out issueAge, out gender, out smkClass);
         }
@@ -1016,9 +1014,9 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         }
         public override int GetReportCOIType()
         {
-            int reportIOType;
-            dataIDHelper.GetReportCOIType(out reportIOType);
-            return reportIOType;
+            int reportCOIType;
+            dataIDHelper.GetReportCOIType(out reportCOIType);
+            return reportCOIType;
         }
         public override string GetConceptCode(int conceptID)
         {
@@ -1036,22 +1034,22 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 
         public override double GetOptimizerFaceAmount()
         {
-            int optimizerFaceAmount = 0;
-            dataIDHelper.GetOptimizerFaceAmountID(ref optimizerFaceAmount);
+            int optimizerFaceAmountCtrlID = 0;
+            dataIDHelper.GetOptimizerFaceAmountID(ref optimizerFaceAmountCtrlID);
 
             object value;
             // Optimizer values are read from base coverage slot 0 only.
-            quote.GetValue(_quoteID, optimizerFaceAmount, _baseCoverageID, 0, -1, out value);
+            quote.GetValue(_quoteID, optimizerFaceAmountCtrlID, _baseCoverageID, 0, -1, out value);
             return Convert.ToDouble(value);
         }
 
         public override int GetOptimizerStartYear()
         {
-            int optimizerStartYear = 0;
-            dataIDHelper.GetOptimizerStartYearID(ref optimizerStartYear);
+            int optimizerStartYearCtrlID = 0;
+            dataIDHelper.GetOptimizerStartYearID(ref optimizerStartYearCtrlID);
 
             object value;
-            quote.GetValue(_quoteID, optimizerStartYear, _baseCoverageID, 0, -1, out value);
+            quote.GetValue(_quoteID, optimizerStartYearCtrlID, _baseCoverageID, 0, -1, out value);
             return Convert.ToInt32(value);
         }
 
@@ -1211,58 +1209,58 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 
             if (paymentMode == annual)
             {
-                premiumFrequency = 1;
+                premiumFrequency = (int)Constants.AcordPaymentMode.Annual;
                 paymentModeDescription = "annual";
-                paymentMethod = 2;
+                paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.DIRECT_BILLING;
                 paymentMethodDescription = "direct billing";
             }
             else if (paymentMode == semiAnnual)
             {
-                premiumFrequency = 2;
+                premiumFrequency = (int)Constants.AcordPaymentMode.SemiAnnual;
                 paymentModeDescription = "semi-annual";
-                paymentMethod = 2;
+                paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.DIRECT_BILLING;
                 paymentMethodDescription = "direct billing";
             }
             else if (paymentMode == quarterly)
             {
-                premiumFrequency = 3;
+                premiumFrequency = (int)Constants.AcordPaymentMode.Quarterly;
                 paymentModeDescription = "quarterly";
-                paymentMethod = 2;
+                paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.DIRECT_BILLING;
                 paymentMethodDescription = "direct billing";
             }
             else if (paymentMode == quarterlyPAD)
             {
-                premiumFrequency = 3;
+                premiumFrequency = (int)Constants.AcordPaymentMode.Quarterly;
                 paymentModeDescription = "quarterly";
-                paymentMethod = 26;
+                paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.PAC;
                 paymentMethodDescription = "pad";
             }
             else if (paymentMode == monthlyPAD)
             {
-                premiumFrequency = 4;
+                premiumFrequency = (int)Constants.AcordPaymentMode.Monthly;
                 paymentModeDescription = "monthly";
-                paymentMethod = 26;
+                paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.PAC;
                 paymentMethodDescription = "pad";
             }
             else if (paymentMode == annualSinglePay)
             {
-                premiumFrequency = 9;
+                premiumFrequency = (int)Constants.AcordPaymentMode.AnnualSinglePay;
                 paymentModeDescription = "annual - single pay";
-                paymentMethod = 2;
+                paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.DIRECT_BILLING;
                 paymentMethodDescription = "direct billing";
             }
             else if (paymentMode == annualPAD)
             {
-                premiumFrequency = 1;
+                premiumFrequency = (int)Constants.AcordPaymentMode.Annual;
                 paymentModeDescription = "annual";
-                paymentMethod = 26;
+                paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.PAC;
                 paymentMethodDescription = "pad";
             }
             else if (paymentMode == semiAnnualPAD)
             {
-                premiumFrequency = 2;
+                premiumFrequency = (int)Constants.AcordPaymentMode.SemiAnnual;
                 paymentModeDescription = "semi-annual";
-                paymentMethod = 26;
+                paymentMethod = (int)Constants.AcordCashFlowPaymentMethod.PAC;
                 paymentMethodDescription = "pad";
             }
             return premiumFrequency;
@@ -1297,40 +1295,40 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         int GetCoverageType(int covIndex, bool isRider)
         {
             int coverageIDCtrlID;
-            int int_ULId;
+            int coverageID;
 
             if (!isRider)
             {
-                int_ULId = _baseCoverageID;
+                coverageID = _baseCoverageID;
                 dataIDHelper.UL_GetBaseCoverageTypeID(out coverageIDCtrlID);
             }
             else
             {
-                int_ULId = _riderCoverageID;
+                coverageID = _riderCoverageID;
                 dataIDHelper.UL_GetRiderCoverageTypeID(out coverageIDCtrlID);
             }
             object value;
-            quote.GetValue(_quoteID, coverageIDCtrlID, int_ULId, (short)covIndex, -1, out value);
+            quote.GetValue(_quoteID, coverageIDCtrlID, coverageID, (short)covIndex, -1, out value);
             return Convert.ToInt32(value);
         }
 
         int GetCoverageTypeEx(int covIndex, bool isRider)
         {
             int coverageIDCtrlID;
-            int int_ULId;
+            int coverageID;
 
             if (!isRider)
             {
-                int_ULId = _baseCoverageID;
+                coverageID = _baseCoverageID;
                 dataIDHelper.UL_GetBaseCoverageTypeID(out coverageIDCtrlID);
             }
             else
             {
-                int_ULId = _riderCoverageID;
+                coverageID = _riderCoverageID;
                 dataIDHelper.UL_GetRiderCoverageTypeID(out coverageIDCtrlID);
             }
             object value;
-            quote.GetValue(_quoteID, coverageIDCtrlID, int_ULId, (short)covIndex, -1, out value);
+            quote.GetValue(_quoteID, coverageIDCtrlID, coverageID, (short)covIndex, -1, out value);
             // Unlike GetCoverageType, this returns the offset from the control id rather than the
             // raw engine id.
             return Convert.ToInt32(value) - coverageIDCtrlID;
@@ -1441,12 +1439,12 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         {
             bool isRider = false;
             int totalBaseCoverages = GetTotalBaseCoverages();
-            int totalNonZeroRiders = GetTotalRiders();
+            int totalRiders = GetTotalRiders();
             // A flat coverage index runs base coverages first, then term riders, then critical
             // illness riders. With 3 base and 2 riders, indexes 3 and 4 are riders and become
             // local indexes 0 and 1. The index is rewritten in place, so callers that need the
             // flat index again must keep a copy first.
-            if ((covIndex >= totalBaseCoverages) && (covIndex < (totalNonZeroRiders + totalBaseCoverages)))
+            if ((covIndex >= totalBaseCoverages) && (covIndex < (totalRiders + totalBaseCoverages)))
             {
                 isRider = true;
                 covIndex = covIndex - totalBaseCoverages;
@@ -1489,11 +1487,11 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             quote.GetValue(_quoteID, planTypeCtrlID, _riderCoverageID, (short)covIndex, -1, out value);
             if (plan10YearCtrlID == Convert.ToInt32(value))
             {
-                duration = 10;
+                duration = Constants.UL_RiderDuration10Year;
             }
             else if (plan20YearCtrlID == Convert.ToInt32(value))
             {
-                duration = 20;
+                duration = Constants.UL_RiderDuration20Year;
             }
             return duration;
         }
@@ -1555,12 +1553,12 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 for (short clientIndex = 0; clientIndex < Convert.ToInt16(totalValue); clientIndex++)
                 {
                     object insuredAgeValue;
-                    quote.GetValue(_quoteID, clientAgeCtrlID, clientGridID, (short)covIndexFromOrgCovIndex, (short)clientIndex, out insuredAgeValue);
+                    quote.GetValue(_quoteID, clientAgeCtrlID, clientGridID, (short)covIndexFromOrgCovIndex, clientIndex, out insuredAgeValue);
 
                     if (IsAdult(Convert.ToInt16(insuredAgeValue))==true)
                     {
                         object value;
-                        quote.GetValue(_quoteID, clientNameCtrlID, clientGridID, (short)covIndexFromOrgCovIndex, (short)clientIndex, out value);
+                        quote.GetValue(_quoteID, clientNameCtrlID, clientGridID, (short)covIndexFromOrgCovIndex, clientIndex, out value);
                         insuredList.Add(Convert.ToString(value));
                     }
                 } 
@@ -1575,8 +1573,8 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 
             int clientNameCtrlID;
             dataIDHelper.ClientGrid_GetClientNameID(out clientNameCtrlID);
-            int clientGender;
-            dataIDHelper.ClientGrid_GetClientGenderID(out clientGender);
+            int clientGenderCtrlID;
+            dataIDHelper.ClientGrid_GetClientGenderID(out clientGenderCtrlID);
             int genderM;
             dataIDHelper.ClientGrid_GetGenderMaleID(out genderM);
             int genderF;
@@ -1648,7 +1646,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 quote.GetValue(_quoteID, clientNameCtrlID, clientCtrlID, (short)covIndex, clientIndex, out name);
 
                 object value;
-                quote.GetValue(_quoteID, clientGender, clientCtrlID, (short)covIndex, clientIndex, out value);
+                quote.GetValue(_quoteID, clientGenderCtrlID, clientCtrlID, (short)covIndex, clientIndex, out value);
                 short insGender = -1;
                 if (genderM == Convert.ToInt32(value))
                 {
@@ -1773,7 +1771,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 }
                 insured.issueAge = Convert.ToInt16(ageValue);
                 insured.tobaccoPremiumBasis = insTobaccoPremiumClass;
-                insured.uwClass = Convert.ToInt16(insUWClass);
+                insured.uwClass = insUWClass;
                 insured.smokerStat = insSmokerStatus;
                 // Role codes depend on the local index, so index 0 of a rider group is tested the
                 // same way as base coverage 0.
@@ -2020,23 +2018,23 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             // monthly PAD gives 1200 / 12 = 100 per payment.
             if (paymentMode == annual || paymentMode == annualPAD)
             {
-                paymentMode = 1;//annual
+                paymentMode = Constants.AnnualDivisor;//annual
             }
             else if (paymentMode == semiAnnual || paymentMode == semiAnnualPAD)
             {
-                paymentMode = 2;//semi annual
+                paymentMode = Constants.SemiAnnualDivisor;//semi annual
             }
             else if (paymentMode == quarterly || paymentMode == quarterlyPAD)
             {
-                paymentMode = 4;//quarterly
+                paymentMode = Constants.QuarterlyDivisor;//quarterly
             }
             else if (paymentMode == monthlyPAD)
             {
-                paymentMode = 12;// monthly
+                paymentMode = Constants.MonthlyDivisor;// monthly
             }
             else if (paymentMode == annualSinglePay)
             {
-                paymentMode = 1;//annual
+                paymentMode = Constants.AnnualDivisor;//annual
             }
 
             // A mode matching none of these ids is returned unchanged, as the raw engine id.

@@ -277,7 +277,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 			Payor = 12,
 			Owner = 18,
 			MultipleOwners = 50,
-			// The single owner who applies (ULQuote); the files give no other code for it.
+			// The single owner who applies (ULQuote); it shares the owner's code.
 			Applicant = Owner
 		}
 	

@@ -218,6 +218,30 @@ namespace AppVantageIntegrator.Tests
         }
 
         /// <summary>
+        /// The database refuses the rows while they are written, on a first submission and from the
+        /// dialog: the matching is not reported as done.
+        /// </summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ARefusedInsertIsNotReportedAsDone(bool dialog)
+        {
+            if (dialog)
+                Submit(Quote());
+            database.SetData(2, "CREATE TRIGGER RefuseInsert BEFORE INSERT ON EAPPSubmission BEGIN SELECT RAISE(ABORT, 'refused'); END");
+
+            bool done = Submit(dialog ? Quote(Owner("Jack", "A.", "Smith")) : Quote(), form =>
+            {
+                Check(form, "listViewNewSubmittedClients", "Jack A Smith");
+                Check(form, "listViewExistingClients", "John A Smith");
+                Click(form, "buttonAddMatchedPair");
+                Click(form, "buttonProcessWithEAPP");
+            });
+
+            Assert.False(done);
+        }
+
+        /// <summary>
         /// The first submission leaves one client out; the full quote then adds it alone. The host's
         /// quote table holds the client's key from the quote.
         /// </summary>

@@ -240,7 +240,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         }
 
         /// <summary>
-        /// Returns false when the user cancels; the matched list is taken from the form either way,
+        /// Returns false when the user cancels or the clients could not be saved; the matched list is taken from the form either way,
         /// also when Initialize fails.
         /// </summary>
         public bool MatchNewClientsToAlreadySubmittedCLients()
@@ -262,6 +262,8 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
                 // The list must be gathered before _clientsArrayList is replaced below.
                 frm.GetMatchedClientsArrayList();
             }
+            else
+                isDone = frm.ResultFromDialog;
 
             _clientsArrayList = frm.ClientsArrayList;
             return isDone;

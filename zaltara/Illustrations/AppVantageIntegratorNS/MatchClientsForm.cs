@@ -19,8 +19,8 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
     public class MatchClientsForm : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Starts true in Initialize(). The cancel button and the FormClosed handler set it to
-        /// false.
+        /// Starts true in Initialize(). The cancel button, the FormClosed handler and a failed
+        /// SubmitClientsToDatabase set it to false.
         /// </summary>
         public bool bDialogResult;
         public bool ResultFromDialog { get { return bDialogResult; } }
@@ -2035,6 +2035,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
             catch (System.Exception ex)
             {
                 ex.ToString();
+                bDialogResult = false;
             }
 
         }
@@ -2395,7 +2396,7 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
 
             // This removes the columns as well as the items.
             listViewMatchedClients.Clear();
-            DialogResult = DialogResult.OK;
+            DialogResult = bDialogResult ? DialogResult.OK : DialogResult.Abort;
             this.Close();
         }
 

@@ -240,8 +240,8 @@ namespace zaltara.Illustrations.AppVantageIntegratorNS
         }
 
         /// <summary>
-        /// Returns false when the user cancels or the clients could not be saved; the matched list is taken from the form either way,
-        /// also when Initialize fails.
+        /// Returns false when the user cancels or the clients could not be saved; the matched list
+        /// is taken from the form either way, also when Initialize fails.
         /// </summary>
         public bool MatchNewClientsToAlreadySubmittedCLients()
         {
